@@ -1,0 +1,9 @@
+namespace Robotics.AirRobotController
+{
+    class Sensors
+    {
+        public Sensors()
+        {
+        }
+    }
+}
