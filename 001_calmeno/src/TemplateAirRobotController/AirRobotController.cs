@@ -1206,46 +1206,5 @@ namespace Robotics.AirRobotController
         {
         }
     }
-    /// <summary>
-    /// Update Message Request - Connect
-    /// </summary>
-    [DataContract]
-    public class ConnectCMDRequest
-    {
-        #region Variables
-        private string _IP;
-        private int _gameBotPort;
-        private int _imgSvrPort;
-        #endregion
-        public ConnectCMDRequest()
-        {
-        }
-        public ConnectCMDRequest(string IP, int gameBotPort, int imgSvrPort)
-        {
-            _IP = IP;
-            _gameBotPort = gameBotPort;
-            _imgSvrPort = imgSvrPort;
-        }
-        #region Properties
-        [DataMember]
-        public string IP
-        {
-            get { return _IP; }
-            set { _IP = value; }
-        }
-        [DataMember]
-        public int GameBotPort
-        {
-            get { return _gameBotPort; }
-            set { _gameBotPort = value; }
-        }
-        [DataMember]
-        public int ImgSvrPort
-        {
-            get { return _imgSvrPort; }
-            set { _imgSvrPort = value; }
-        }
-        #endregion
-    }
 
 }

@@ -153,12 +153,12 @@ namespace Dss.Transforms.TransformAirRobotController {
             Robotics.AirRobotController.StartPoses transformTo = new Robotics.AirRobotController.StartPoses();
             Robotics.AirRobotController.Proxy.StartPoses transformedSource = ((Robotics.AirRobotController.Proxy.StartPoses)(transformFrom));
             transformTo.Name = (string)(transformedSource.Name);
-            transformTo.xPos = (double)(transformedSource.xPos);
-            transformTo.yPos = (double)(transformedSource.yPos);
-            transformTo.zPos = (double)(transformedSource.zPos);
-            transformTo.xRot = (double)(transformedSource.xRot);
-            transformTo.yRot = (double)(transformedSource.yRot);
-            transformTo.zRot = (double)(transformedSource.zRot);
+            transformTo.xPos = (float)(transformedSource.xPos);
+            transformTo.yPos = (float)(transformedSource.yPos);
+            transformTo.zPos = (float)(transformedSource.zPos);
+            transformTo.xRot = (float)(transformedSource.xRot);
+            transformTo.yRot = (float)(transformedSource.yRot);
+            transformTo.zRot = (float)(transformedSource.zRot);
             return transformTo;
         }
         
@@ -166,12 +166,12 @@ namespace Dss.Transforms.TransformAirRobotController {
             Robotics.AirRobotController.Proxy.StartPoses transformTo = new Robotics.AirRobotController.Proxy.StartPoses();
             Robotics.AirRobotController.StartPoses transformedSource = ((Robotics.AirRobotController.StartPoses)(transformFrom));
             transformTo.Name = (string)(transformedSource.Name);
-            transformTo.xPos = (double)(transformedSource.xPos);
-            transformTo.yPos = (double)(transformedSource.yPos);
-            transformTo.zPos = (double)(transformedSource.zPos);
-            transformTo.xRot = (double)(transformedSource.xRot);
-            transformTo.yRot = (double)(transformedSource.yRot);
-            transformTo.zRot = (double)(transformedSource.zRot);
+            transformTo.xPos = (float)(transformedSource.xPos);
+            transformTo.yPos = (float)(transformedSource.yPos);
+            transformTo.zPos = (float)(transformedSource.zPos);
+            transformTo.xRot = (float)(transformedSource.xRot);
+            transformTo.yRot = (float)(transformedSource.yRot);
+            transformTo.zRot = (float)(transformedSource.zRot);
             return transformTo;
         }
         
@@ -237,7 +237,7 @@ namespace Dss.Transforms.TransformAirRobotController {
             Robotics.AirRobotController.MisStatus transformTo = new Robotics.AirRobotController.MisStatus();
             Robotics.AirRobotController.Proxy.MisStatus transformedSource = ((Robotics.AirRobotController.Proxy.MisStatus)(transformFrom));
             transformTo.Name = (string)(transformedSource.Name);
-            transformTo.TimeStamp = (System.DateTime)(transformedSource.TimeStamp);
+            transformTo.TimeStamp = (float)(transformedSource.TimeStamp);
             if ((transformedSource.Link != null)) {
                 int count = transformedSource.Link.Count;
                 System.Collections.Generic.List<Robotics.AirRobotController.LinkProperty> listForLink = new System.Collections.Generic.List<Robotics.AirRobotController.LinkProperty>(count);
@@ -263,7 +263,7 @@ namespace Dss.Transforms.TransformAirRobotController {
             Robotics.AirRobotController.Proxy.MisStatus transformTo = new Robotics.AirRobotController.Proxy.MisStatus();
             Robotics.AirRobotController.MisStatus transformedSource = ((Robotics.AirRobotController.MisStatus)(transformFrom));
             transformTo.Name = (string)(transformedSource.Name);
-            transformTo.TimeStamp = (System.DateTime)(transformedSource.TimeStamp);
+            transformTo.TimeStamp = (float)(transformedSource.TimeStamp);
             System.Collections.Generic.List<Robotics.AirRobotController.LinkProperty> source = transformedSource.Link;
             if ((source != null)) {
                 int count = source.Count;
@@ -284,32 +284,32 @@ namespace Dss.Transforms.TransformAirRobotController {
         public static object Robotics_AirRobotController_Proxy_LinkProperty_TO_Robotics_AirRobotController_LinkProperty(object transformFrom) {
             Robotics.AirRobotController.LinkProperty transformTo = new Robotics.AirRobotController.LinkProperty();
             Robotics.AirRobotController.Proxy.LinkProperty transformedSource = ((Robotics.AirRobotController.Proxy.LinkProperty)(transformFrom));
-            transformTo.ID = (System.UInt32)(transformedSource.ID);
+            transformTo.ID = (int)(transformedSource.ID);
             transformTo.Type = (string)(transformedSource.Type);
-            transformTo.MaxSpeed = (double)(transformedSource.MaxSpeed);
-            transformTo.MaxTorque = (double)(transformedSource.MaxTorque);
-            transformTo.MinRange = (double)(transformedSource.MinRange);
-            transformTo.MaxRange = (double)(transformedSource.MaxRange);
-            transformTo.CurrVal = (double)(transformedSource.CurrVal);
-            transformTo.CurrTorque = (double)(transformedSource.CurrTorque);
-            transformTo.DesiredVal = (double)(transformedSource.DesiredVal);
-            transformTo.DesiredOrder = (string)(transformedSource.DesiredOrder);
+            transformTo.MaxSpeed = (float)(transformedSource.MaxSpeed);
+            transformTo.MaxTorque = (float)(transformedSource.MaxTorque);
+            transformTo.MinRange = (float)(transformedSource.MinRange);
+            transformTo.MaxRange = (float)(transformedSource.MaxRange);
+            transformTo.CurrVal = (float)(transformedSource.CurrVal);
+            transformTo.CurrTorque = (float)(transformedSource.CurrTorque);
+            transformTo.DesiredVal = (float)(transformedSource.DesiredVal);
+            transformTo.DesiredOrder = (int)(transformedSource.DesiredOrder);
             return transformTo;
         }
         
         public static object Robotics_AirRobotController_LinkProperty_TO_Robotics_AirRobotController_Proxy_LinkProperty(object transformFrom) {
             Robotics.AirRobotController.Proxy.LinkProperty transformTo = new Robotics.AirRobotController.Proxy.LinkProperty();
             Robotics.AirRobotController.LinkProperty transformedSource = ((Robotics.AirRobotController.LinkProperty)(transformFrom));
-            transformTo.ID = (System.UInt32)(transformedSource.ID);
+            transformTo.ID = (int)(transformedSource.ID);
             transformTo.Type = (string)(transformedSource.Type);
-            transformTo.MaxSpeed = (double)(transformedSource.MaxSpeed);
-            transformTo.MaxTorque = (double)(transformedSource.MaxTorque);
-            transformTo.MinRange = (double)(transformedSource.MinRange);
-            transformTo.MaxRange = (double)(transformedSource.MaxRange);
-            transformTo.CurrVal = (double)(transformedSource.CurrVal);
-            transformTo.CurrTorque = (double)(transformedSource.CurrTorque);
-            transformTo.DesiredVal = (double)(transformedSource.DesiredVal);
-            transformTo.DesiredOrder = (string)(transformedSource.DesiredOrder);
+            transformTo.MaxSpeed = (float)(transformedSource.MaxSpeed);
+            transformTo.MaxTorque = (float)(transformedSource.MaxTorque);
+            transformTo.MinRange = (float)(transformedSource.MinRange);
+            transformTo.MaxRange = (float)(transformedSource.MaxRange);
+            transformTo.CurrVal = (float)(transformedSource.CurrVal);
+            transformTo.CurrTorque = (float)(transformedSource.CurrTorque);
+            transformTo.DesiredVal = (float)(transformedSource.DesiredVal);
+            transformTo.DesiredOrder = (int)(transformedSource.DesiredOrder);
             return transformTo;
         }
         
@@ -339,8 +339,8 @@ namespace Dss.Transforms.TransformAirRobotController {
             Robotics.AirRobotController.ConnectCMDRequest transformTo = new Robotics.AirRobotController.ConnectCMDRequest();
             Robotics.AirRobotController.Proxy.ConnectCMDRequest transformedSource = ((Robotics.AirRobotController.Proxy.ConnectCMDRequest)(transformFrom));
             transformTo.IP = (string)(transformedSource.IP);
-            transformTo.gameBotPort = (double)(transformedSource.gameBotPort);
-            transformTo.imgSvrPort = (double)(transformedSource.imgSvrPort);
+            transformTo.gameBotPort = (int)(transformedSource.gameBotPort);
+            transformTo.imgSvrPort = (int)(transformedSource.imgSvrPort);
             return transformTo;
         }
         
@@ -348,8 +348,8 @@ namespace Dss.Transforms.TransformAirRobotController {
             Robotics.AirRobotController.Proxy.ConnectCMDRequest transformTo = new Robotics.AirRobotController.Proxy.ConnectCMDRequest();
             Robotics.AirRobotController.ConnectCMDRequest transformedSource = ((Robotics.AirRobotController.ConnectCMDRequest)(transformFrom));
             transformTo.IP = (string)(transformedSource.IP);
-            transformTo.gameBotPort = (double)(transformedSource.gameBotPort);
-            transformTo.imgSvrPort = (double)(transformedSource.imgSvrPort);
+            transformTo.gameBotPort = (int)(transformedSource.gameBotPort);
+            transformTo.imgSvrPort = (int)(transformedSource.imgSvrPort);
             return transformTo;
         }
         
@@ -400,10 +400,10 @@ namespace Dss.Transforms.TransformAirRobotController {
         public static object Robotics_AirRobotController_Proxy_DriveAerialCMDRequest_TO_Robotics_AirRobotController_DriveAerialCMDRequest(object transformFrom) {
             Robotics.AirRobotController.DriveAerialCMDRequest transformTo = new Robotics.AirRobotController.DriveAerialCMDRequest();
             Robotics.AirRobotController.Proxy.DriveAerialCMDRequest transformedSource = ((Robotics.AirRobotController.Proxy.DriveAerialCMDRequest)(transformFrom));
-            transformTo.AltitudeVelocity = (double)(transformedSource.AltitudeVelocity);
-            transformTo.LinearVelocity = (double)(transformedSource.LinearVelocity);
-            transformTo.LateralVelocity = (double)(transformedSource.LateralVelocity);
-            transformTo.RotationalVelocity = (double)(transformedSource.RotationalVelocity);
+            transformTo.AltitudeVelocity = (string)(transformedSource.AltitudeVelocity);
+            transformTo.LinearVelocity = (string)(transformedSource.LinearVelocity);
+            transformTo.LateralVelocity = (string)(transformedSource.LateralVelocity);
+            transformTo.RotationalVelocity = (string)(transformedSource.RotationalVelocity);
             transformTo.Normalized = (bool)(transformedSource.Normalized);
             return transformTo;
         }
@@ -411,10 +411,10 @@ namespace Dss.Transforms.TransformAirRobotController {
         public static object Robotics_AirRobotController_DriveAerialCMDRequest_TO_Robotics_AirRobotController_Proxy_DriveAerialCMDRequest(object transformFrom) {
             Robotics.AirRobotController.Proxy.DriveAerialCMDRequest transformTo = new Robotics.AirRobotController.Proxy.DriveAerialCMDRequest();
             Robotics.AirRobotController.DriveAerialCMDRequest transformedSource = ((Robotics.AirRobotController.DriveAerialCMDRequest)(transformFrom));
-            transformTo.AltitudeVelocity = (double)(transformedSource.AltitudeVelocity);
-            transformTo.LinearVelocity = (double)(transformedSource.LinearVelocity);
-            transformTo.LateralVelocity = (double)(transformedSource.LateralVelocity);
-            transformTo.RotationalVelocity = (double)(transformedSource.RotationalVelocity);
+            transformTo.AltitudeVelocity = (string)(transformedSource.AltitudeVelocity);
+            transformTo.LinearVelocity = (string)(transformedSource.LinearVelocity);
+            transformTo.LateralVelocity = (string)(transformedSource.LateralVelocity);
+            transformTo.RotationalVelocity = (string)(transformedSource.RotationalVelocity);
             transformTo.Normalized = (bool)(transformedSource.Normalized);
             return transformTo;
         }
@@ -494,84 +494,84 @@ namespace Dss.Transforms.TransformAirRobotController {
         public static object Robotics_AirRobotController_Proxy_GPS_TO_Robotics_AirRobotController_GPS(object transformFrom) {
             Robotics.AirRobotController.GPS transformTo = new Robotics.AirRobotController.GPS();
             Robotics.AirRobotController.Proxy.GPS transformedSource = ((Robotics.AirRobotController.Proxy.GPS)(transformFrom));
-            transformTo.TimeStamp = (System.DateTime)(transformedSource.TimeStamp);
+            transformTo.TimeStamp = (float)(transformedSource.TimeStamp);
             transformTo.Name = (string)(transformedSource.Name);
-            transformTo.LatitudeDegrees = (double)(transformedSource.LatitudeDegrees);
-            transformTo.LatitudeMinutes = (double)(transformedSource.LatitudeMinutes);
-            transformTo.LatitudeCardinal = (string)(transformedSource.LatitudeCardinal);
-            transformTo.LongitudeDegrees = (double)(transformedSource.LongitudeDegrees);
-            transformTo.LongitudeMinutes = (double)(transformedSource.LongitudeMinutes);
-            transformTo.LongitudeCardinal = (string)(transformedSource.LongitudeCardinal);
-            transformTo.Fix = (System.UInt32)(transformedSource.Fix);
-            transformTo.Satellites = (System.UInt32)(transformedSource.Satellites);
+            transformTo.LatitudeDegrees = (int)(transformedSource.LatitudeDegrees);
+            transformTo.LatitudeMinutes = (float)(transformedSource.LatitudeMinutes);
+            transformTo.LatitudeCardinal = (char)(transformedSource.LatitudeCardinal);
+            transformTo.LongitudeDegrees = (int)(transformedSource.LongitudeDegrees);
+            transformTo.LongitudeMinutes = (float)(transformedSource.LongitudeMinutes);
+            transformTo.LongitudeCardinal = (char)(transformedSource.LongitudeCardinal);
+            transformTo.Fix = (int)(transformedSource.Fix);
+            transformTo.Satellites = (int)(transformedSource.Satellites);
             return transformTo;
         }
         
         public static object Robotics_AirRobotController_GPS_TO_Robotics_AirRobotController_Proxy_GPS(object transformFrom) {
             Robotics.AirRobotController.Proxy.GPS transformTo = new Robotics.AirRobotController.Proxy.GPS();
             Robotics.AirRobotController.GPS transformedSource = ((Robotics.AirRobotController.GPS)(transformFrom));
-            transformTo.TimeStamp = (System.DateTime)(transformedSource.TimeStamp);
+            transformTo.TimeStamp = (float)(transformedSource.TimeStamp);
             transformTo.Name = (string)(transformedSource.Name);
-            transformTo.LatitudeDegrees = (double)(transformedSource.LatitudeDegrees);
-            transformTo.LatitudeMinutes = (double)(transformedSource.LatitudeMinutes);
-            transformTo.LatitudeCardinal = (string)(transformedSource.LatitudeCardinal);
-            transformTo.LongitudeDegrees = (double)(transformedSource.LongitudeDegrees);
-            transformTo.LongitudeMinutes = (double)(transformedSource.LongitudeMinutes);
-            transformTo.LongitudeCardinal = (string)(transformedSource.LongitudeCardinal);
-            transformTo.Fix = (System.UInt32)(transformedSource.Fix);
-            transformTo.Satellites = (System.UInt32)(transformedSource.Satellites);
+            transformTo.LatitudeDegrees = (int)(transformedSource.LatitudeDegrees);
+            transformTo.LatitudeMinutes = (float)(transformedSource.LatitudeMinutes);
+            transformTo.LatitudeCardinal = (char)(transformedSource.LatitudeCardinal);
+            transformTo.LongitudeDegrees = (int)(transformedSource.LongitudeDegrees);
+            transformTo.LongitudeMinutes = (float)(transformedSource.LongitudeMinutes);
+            transformTo.LongitudeCardinal = (char)(transformedSource.LongitudeCardinal);
+            transformTo.Fix = (int)(transformedSource.Fix);
+            transformTo.Satellites = (int)(transformedSource.Satellites);
             return transformTo;
         }
         
         public static object Robotics_AirRobotController_Proxy_GroundTruth_TO_Robotics_AirRobotController_GroundTruth(object transformFrom) {
             Robotics.AirRobotController.GroundTruth transformTo = new Robotics.AirRobotController.GroundTruth();
             Robotics.AirRobotController.Proxy.GroundTruth transformedSource = ((Robotics.AirRobotController.Proxy.GroundTruth)(transformFrom));
-            transformTo.TimeStamp = (System.DateTime)(transformedSource.TimeStamp);
+            transformTo.TimeStamp = (float)(transformedSource.TimeStamp);
             transformTo.Name = (string)(transformedSource.Name);
-            transformTo.xPos = (double)(transformedSource.xPos);
-            transformTo.yPos = (double)(transformedSource.yPos);
-            transformTo.zPos = (double)(transformedSource.zPos);
-            transformTo.xRot = (double)(transformedSource.xRot);
-            transformTo.yRot = (double)(transformedSource.yRot);
-            transformTo.zRot = (double)(transformedSource.zRot);
+            transformTo.xPos = (float)(transformedSource.xPos);
+            transformTo.yPos = (float)(transformedSource.yPos);
+            transformTo.zPos = (float)(transformedSource.zPos);
+            transformTo.xRot = (float)(transformedSource.xRot);
+            transformTo.yRot = (float)(transformedSource.yRot);
+            transformTo.zRot = (float)(transformedSource.zRot);
             return transformTo;
         }
         
         public static object Robotics_AirRobotController_GroundTruth_TO_Robotics_AirRobotController_Proxy_GroundTruth(object transformFrom) {
             Robotics.AirRobotController.Proxy.GroundTruth transformTo = new Robotics.AirRobotController.Proxy.GroundTruth();
             Robotics.AirRobotController.GroundTruth transformedSource = ((Robotics.AirRobotController.GroundTruth)(transformFrom));
-            transformTo.TimeStamp = (System.DateTime)(transformedSource.TimeStamp);
+            transformTo.TimeStamp = (float)(transformedSource.TimeStamp);
             transformTo.Name = (string)(transformedSource.Name);
-            transformTo.xPos = (double)(transformedSource.xPos);
-            transformTo.yPos = (double)(transformedSource.yPos);
-            transformTo.zPos = (double)(transformedSource.zPos);
-            transformTo.xRot = (double)(transformedSource.xRot);
-            transformTo.yRot = (double)(transformedSource.yRot);
-            transformTo.zRot = (double)(transformedSource.zRot);
+            transformTo.xPos = (float)(transformedSource.xPos);
+            transformTo.yPos = (float)(transformedSource.yPos);
+            transformTo.zPos = (float)(transformedSource.zPos);
+            transformTo.xRot = (float)(transformedSource.xRot);
+            transformTo.yRot = (float)(transformedSource.yRot);
+            transformTo.zRot = (float)(transformedSource.zRot);
             return transformTo;
         }
         
         public static object Robotics_AirRobotController_Proxy_BotStatus_TO_Robotics_AirRobotController_BotStatus(object transformFrom) {
             Robotics.AirRobotController.BotStatus transformTo = new Robotics.AirRobotController.BotStatus();
             Robotics.AirRobotController.Proxy.BotStatus transformedSource = ((Robotics.AirRobotController.Proxy.BotStatus)(transformFrom));
-            transformTo.Type = (System.UInt32)(transformedSource.Type);
-            transformTo.TimeStamp = (System.DateTime)(transformedSource.TimeStamp);
+            transformTo.Type = (string)(transformedSource.Type);
+            transformTo.TimeStamp = (float)(transformedSource.TimeStamp);
             transformTo.LightOn = (bool)(transformedSource.LightOn);
             transformTo.LightIntensity = (System.UInt32)(transformedSource.LightIntensity);
-            transformTo.Battery = (double)(transformedSource.Battery);
-            transformTo.ViewNum = (System.UInt32)(transformedSource.ViewNum);
+            transformTo.Battery = (int)(transformedSource.Battery);
+            transformTo.ViewNum = (int)(transformedSource.ViewNum);
             return transformTo;
         }
         
         public static object Robotics_AirRobotController_BotStatus_TO_Robotics_AirRobotController_Proxy_BotStatus(object transformFrom) {
             Robotics.AirRobotController.Proxy.BotStatus transformTo = new Robotics.AirRobotController.Proxy.BotStatus();
             Robotics.AirRobotController.BotStatus transformedSource = ((Robotics.AirRobotController.BotStatus)(transformFrom));
-            transformTo.Type = (System.UInt32)(transformedSource.Type);
-            transformTo.TimeStamp = (System.DateTime)(transformedSource.TimeStamp);
+            transformTo.Type = (string)(transformedSource.Type);
+            transformTo.TimeStamp = (float)(transformedSource.TimeStamp);
             transformTo.LightOn = (bool)(transformedSource.LightOn);
             transformTo.LightIntensity = (System.UInt32)(transformedSource.LightIntensity);
-            transformTo.Battery = (double)(transformedSource.Battery);
-            transformTo.ViewNum = (System.UInt32)(transformedSource.ViewNum);
+            transformTo.Battery = (int)(transformedSource.Battery);
+            transformTo.ViewNum = (int)(transformedSource.ViewNum);
             return transformTo;
         }
         
