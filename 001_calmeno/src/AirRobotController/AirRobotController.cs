@@ -82,6 +82,10 @@ namespace Robotics.AirRobotController
                 Arbiter.ReceiveWithIterator<DISCONNECTED_MSG>(true, _mainPort, DISCONNECTED_MSGHandler),
                 Arbiter.ReceiveWithIterator<START_POSES_MSG>(true, _mainPort, START_POSES_MSGHandler),
                 Arbiter.ReceiveWithIterator<INITIALIZED_MSG>(true, _mainPort, INITIALIZED_MSGHandler),
+                Arbiter.ReceiveWithIterator<MIS_STA_MSG>(true, _mainPort, MIS_STA_MSGHandler),
+                Arbiter.Receive<CONNECT_CMD>(true, _mainPort, CONNECT_CMDHandler),
+                Arbiter.Receive<GET_POSES_CMD>(true, _mainPort, GET_POSES_CMDHandler),
+                Arbiter.Receive<INIT_CMD>(true, _mainPort, INIT_CMDHandler),
                 Arbiter.Receive<RoboCupGUI.CONNECT_CMD>(true, _clockNotify, NotifyCONNECT_CMDHandler),
                 Arbiter.Receive<RoboCupGUI.DISCONNECT_CMD>(true, _clockNotify, NotifyDISCONNECT_CMDHandler),
                 Arbiter.Receive<RoboCupGUI.GET_POSES_CMD>(true, _clockNotify, NotifyGET_POSES_CMDHandler),
@@ -184,6 +188,37 @@ namespace Robotics.AirRobotController
             SendNotification<INITIALIZED_MSG>(_submgrPort, initializedMSG);
             initializedMSG.ResponsePort.Post(DefaultUpdateResponseType.Instance);
             yield break;
+        }
+        #endregion
+        #region MIS_STA_MSG
+        IEnumerator<ITask> MIS_STA_MSGHandler(MIS_STA_MSG misStaMSG)
+        {
+            SendNotification<MIS_STA_MSG>(_submgrPort, misStaMSG);
+            misStaMSG.ResponsePort.Post(DefaultUpdateResponseType.Instance);
+            yield break;
+        }
+        #endregion
+        #region CONNECT_CMD, GET_POSES_CMD, INIT_CMD from the ComStation
+        private void CONNECT_CMDHandler(CONNECT_CMD connectCMD)
+        {
+            RoboCupGUI.ConnectCMDRequest request = new RoboCupGUI.ConnectCMDRequest();
+            request.IP = connectCMD.Body.IP;
+            request.gameBotPort = connectCMD.Body.gameBotPort;
+            request.imgSvrPort = connectCMD.Body.imgSvrPort;
+            NotifyCONNECT_CMDHandler(new RoboCupGUI.CONNECT_CMD(request));
+        }
+        private void GET_POSES_CMDHandler(GET_POSES_CMD getPosesCMD)
+        {
+            NotifyGET_POSES_CMDHandler(new RoboCupGUI.GET_POSES_CMD());
+        }
+        private void INIT_CMDHandler(INIT_CMD initCMD)
+        {
+            RoboCupGUI.InitCMDRequest request = new RoboCupGUI.InitCMDRequest();
+            request.Robot = initCMD.Body.Robot;
+            request.Name = initCMD.Body.Name;
+            request.Location = initCMD.Body.Location;
+            request.Rotation = initCMD.Body.Rotation;
+            NotifyINIT_CMDHandler(new RoboCupGUI.INIT_CMD(request));
         }
         #endregion
         #region NotifyCONNECT_CMD

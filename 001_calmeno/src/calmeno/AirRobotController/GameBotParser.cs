@@ -111,7 +111,7 @@ namespace Robotics.AirRobotController
                 GPS = DeleteTag(GPS, " {Latitude");
                 for (int i = 0; i < 3; i++)
                 {
-                    if (i == 0)
+                    if (i < 2)
                         temp = GetParameter(GPS, ",");
                     else
                         temp = GetParameter(GPS, "}");
@@ -130,7 +130,7 @@ namespace Robotics.AirRobotController
                 GPS = DeleteTag(GPS, " {Longitude");
                 for (int i = 0; i < 3; i++)
                 {
-                    if (i == 0)
+                    if (i < 2)
                         temp = GetParameter(GPS, ",");
                     else
                         temp = GetParameter(GPS, "}");
