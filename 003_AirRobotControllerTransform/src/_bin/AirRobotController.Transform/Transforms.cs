@@ -557,7 +557,7 @@ namespace Dss.Transforms.TransformAirRobotController {
             transformTo.Type = (string)(transformedSource.Type);
             transformTo.TimeStamp = (float)(transformedSource.TimeStamp);
             transformTo.LightOn = (bool)(transformedSource.LightOn);
-            transformTo.LightIntensity = (System.UInt32)(transformedSource.LightIntensity);
+            transformTo.LightIntensity = (float)(transformedSource.LightIntensity);
             transformTo.Battery = (int)(transformedSource.Battery);
             transformTo.ViewNum = (int)(transformedSource.ViewNum);
             return transformTo;
@@ -569,7 +569,7 @@ namespace Dss.Transforms.TransformAirRobotController {
             transformTo.Type = (string)(transformedSource.Type);
             transformTo.TimeStamp = (float)(transformedSource.TimeStamp);
             transformTo.LightOn = (bool)(transformedSource.LightOn);
-            transformTo.LightIntensity = (System.UInt32)(transformedSource.LightIntensity);
+            transformTo.LightIntensity = (float)(transformedSource.LightIntensity);
             transformTo.Battery = (int)(transformedSource.Battery);
             transformTo.ViewNum = (int)(transformedSource.ViewNum);
             return transformTo;
