@@ -49,6 +49,8 @@ namespace AirRobotHost
                 return "no answer from the constructor";
             if (fault != null)
                 return fault.Reason;
+            if (!SpinWait.SpinUntil(() => Clock != null, 10000))
+                return "the service did not subscribe to its RoboCupGUI partner";
             Service = (Controller.AirRobotControllerOperations)DssDirectory.Lookup(response.Service);
             Controller.Subscribe subscribe = new Controller.Subscribe();
             subscribe.Body = new SubscribeRequestType();
