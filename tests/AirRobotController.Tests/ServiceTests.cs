@@ -171,16 +171,6 @@ namespace AirRobotController.Tests
             F = fixture;
         }
 
-        /// <summary>
-        /// GameBot reads and writes USARSim through one BufferedStream: a command written while its reader thread
-        /// refills that buffer can go out twice, so each line from USARSim is given time to be read first.
-        /// </summary>
-        void FromUSARSim(string line)
-        {
-            F.USARSim.WriteLine(line);
-            Thread.Sleep(200);
-        }
-
         static T Answer<T>(PortSet<T, Fault> responsePort)
         {
             T answer = default(T);
@@ -214,7 +204,7 @@ namespace AirRobotController.Tests
         {
             F.Host.Command("poses");
             Assert.Equal("GETSTARTPOSES", F.USARSim.ReadLine());
-            FromUSARSim("NFO {StartPoses 2} {Start1 -1,2,1.8 0,0,0 Start2 3,4,1.8 0,0,1.57}");
+            F.USARSim.WriteLine("NFO {StartPoses 2} {Start1 -1,2,1.8 0,0,0 Start2 3,4,1.8 0,0,1.57}");
             List<Proxy.StartPoses> poses = Host.ToProxy<Proxy.StartPosesMSGRequest>(F.Next<Controller.START_POSES_MSG>().Body).startPoses;
             Assert.Equal(new[] { "Start1", "Start2" }, poses.Select(pose => pose.Name));
             Assert.Equal(new[] { -1f, 2f, 1.8f, 0f, 0f, 0f }, new[] { poses[0].xPos, poses[0].yPos, poses[0].zPos, poses[0].xRot, poses[0].yRot, poses[0].zRot });
@@ -252,17 +242,17 @@ namespace AirRobotController.Tests
         [Fact]
         public void Job06_AerialStatusAloneIsRelayed()
         {
-            FromUSARSim("STA {Type GroundVehicle} {Time 5} {LightToggle False} {LightIntensity 0} {Battery 900} {View -1}");
-            FromUSARSim("STA {Type AerialVehicle} {Time 5.5} {LightToggle True} {LightIntensity 20} {Battery 899} {View -1}");
+            F.USARSim.WriteLine("STA {Type GroundVehicle} {Time 5} {LightToggle False} {LightIntensity 0} {Battery 900} {View -1}");
+            F.USARSim.WriteLine("STA {Type AerialVehicle} {Time 5.5} {LightToggle True} {LightIntensity 20} {Battery 899} {View -1}");
             Assert.Equal("STA Aerial 5.5 True 20 899 -1 ", F.ComStationLink.ReadLine());
         }
 
         [Fact]
         public void Job07_GpsIsRelayedWithAndWithoutAFix()
         {
-            FromUSARSim("SEN {Time 6} {Type GPS} {Name GPS} {Fix 0} {Satellites 2}");
+            F.USARSim.WriteLine("SEN {Time 6} {Type GPS} {Name GPS} {Fix 0} {Satellites 2}");
             Assert.Equal("GPS 6 GPS 99 99 X 199 99 X 0 2 ", F.ComStationLink.ReadLine());
-            FromUSARSim("SEN {Time 7.5} {Type GPS} {Name GPS} {Latitude 39,56.4011,N} {Longitude 116,20.3283,E} {Fix 1} {Satellites 8}");
+            F.USARSim.WriteLine("SEN {Time 7.5} {Type GPS} {Name GPS} {Latitude 39,56.4011,N} {Longitude 116,20.3283,E} {Fix 1} {Satellites 8}");
             Assert.Equal("GPS 7.5 GPS 39 56.4011 N 116 20.3283 E 1 8 ", F.ComStationLink.ReadLine());
         }
 
@@ -289,9 +279,9 @@ namespace AirRobotController.Tests
         [Fact]
         public void Job09_BadLinesAndUnknownRobotsAreDropped()
         {
-            FromUSARSim("XYZ {Type Unknown}");
-            FromUSARSim("STA {Type AerialVehicle} {Time");
-            FromUSARSim("STA {Type AerialVehicle} {Time 8} {LightToggle False} {LightIntensity 0} {Battery 898} {View -1}");
+            F.USARSim.WriteLine("XYZ {Type Unknown}");
+            F.USARSim.WriteLine("STA {Type AerialVehicle} {Time");
+            F.USARSim.WriteLine("STA {Type AerialVehicle} {Time 8} {LightToggle False} {LightIntensity 0} {Battery 898} {View -1}");
             Assert.Equal("STA Aerial 8 False 0 898 -1 ", F.ComStationLink.ReadLine());
             F.ToAirRobot.WriteLine("FOO ");
             F.ToAirRobot.WriteLine("ADR x ");
@@ -307,10 +297,10 @@ namespace AirRobotController.Tests
         [Fact]
         public void Job10_MissionPackageStatusReachesTheSubscriberAfterItsConf()
         {
-            FromUSARSim("MISSTA {Time 1} {Name Camera} {Link 1} {Value 9} {Torque 9}");
-            FromUSARSim("CONF {Type MisPkg} {Name Camera} {Link 1} {JointType Revolute} {MaxSpeed 0.5} {MaxTorque 10} {MinRange -1.57} {MaxRange 1.57}" +
+            F.USARSim.WriteLine("MISSTA {Time 1} {Name Camera} {Link 1} {Value 9} {Torque 9}");
+            F.USARSim.WriteLine("CONF {Type MisPkg} {Name Camera} {Link 1} {JointType Revolute} {MaxSpeed 0.5} {MaxTorque 10} {MinRange -1.57} {MaxRange 1.57}" +
                 " {Link 2} {JointType Revolute} {MaxSpeed 0.5} {MaxTorque 10} {MinRange -3.14} {MaxRange 3.14}");
-            FromUSARSim("MISSTA {Time 2.5} {Name Camera} {Link 1} {Value 0.25} {Torque 1.5} {Link 2} {Value -0.5} {Torque 0}");
+            F.USARSim.WriteLine("MISSTA {Time 2.5} {Name Camera} {Link 1} {Value 0.25} {Torque 1.5} {Link 2} {Value -0.5} {Torque 0}");
             Proxy.MisStatus package = Host.ToProxy<Proxy.MisStaMSGRequest>(F.Next<Controller.MIS_STA_MSG>().Body).misPkg.Single();
             Assert.Equal("Camera", package.Name);
             Assert.Equal(2.5f, package.TimeStamp);

@@ -140,8 +140,8 @@ namespace Robotics.AirRobotController
 
 			try
 			{
-				gameBotStream.Write(msg, 0, msg.Length);
-				gameBotStream.Flush();
+				gameBotClient.GetStream().Write(msg, 0, msg.Length);
+				gameBotClient.GetStream().Flush();
 			}
 			catch(Exception)
 			{
