@@ -137,8 +137,7 @@ namespace Microsoft.Dss.Core.Attributes
 
     public enum ServiceHandlerBehavior
     {
-        Exclusive,
-        Concurrent
+        Exclusive
     }
 
     [AttributeUsage(AttributeTargets.Method)]

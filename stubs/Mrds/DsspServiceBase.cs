@@ -27,32 +27,21 @@ namespace Microsoft.Dss.ServiceModel.DsspServiceBase
         }
 
         /// <summary>
-        /// Registers the [ServiceHandler] methods on the [ServicePort] port, exclusive ones one at a time.
+        /// Registers the [ServiceHandler] methods on the [ServicePort] port, to run one at a time.
         /// </summary>
         protected virtual void Start()
         {
-            IPort mainPort = MainPort;
-            List<ReceiverTask> exclusive = new List<ReceiverTask>();
-            List<ReceiverTask> concurrent = new List<ReceiverTask>();
+            List<ReceiverTask> handlers = new List<ReceiverTask>();
             MethodInfo receive = typeof(DsspServiceBase).GetMethod("HandlerReceiver", BindingFlags.NonPublic | BindingFlags.Instance);
             foreach (MethodInfo method in GetType().GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance))
-            {
-                ServiceHandlerAttribute handler = (ServiceHandlerAttribute)Attribute.GetCustomAttribute(method, typeof(ServiceHandlerAttribute));
-                if (handler == null)
-                    continue;
-                Type message = method.GetParameters()[0].ParameterType;
-                ReceiverTask task = (ReceiverTask)receive.MakeGenericMethod(message).Invoke(this, new object[] { mainPort, method });
-                (handler.Behavior == ServiceHandlerBehavior.Exclusive ? exclusive : concurrent).Add(task);
-            }
-            Activate(Arbiter.Interleave(new TeardownReceiverGroup(), new ExclusiveReceiverGroup(exclusive.ToArray()),
-                new ConcurrentReceiverGroup(concurrent.ToArray())));
+                if (Attribute.IsDefined(method, typeof(ServiceHandlerAttribute)))
+                    handlers.Add((ReceiverTask)receive.MakeGenericMethod(method.GetParameters()[0].ParameterType).Invoke(this, new object[] { method }));
+            Activate(Arbiter.Interleave(new TeardownReceiverGroup(), new ExclusiveReceiverGroup(handlers.ToArray()), new ConcurrentReceiverGroup()));
         }
 
-        private ReceiverTask HandlerReceiver<T>(IPort port, MethodInfo method)
+        private ReceiverTask HandlerReceiver<T>(MethodInfo method)
         {
-            if (method.ReturnType == typeof(void))
-                return Arbiter.Receive(true, port, (Handler<T>)Delegate.CreateDelegate(typeof(Handler<T>), this, method));
-            return Arbiter.ReceiveWithIterator(true, port, (IteratorHandler<T>)Delegate.CreateDelegate(typeof(IteratorHandler<T>), this, method));
+            return Arbiter.ReceiveWithIterator(true, MainPort, (IteratorHandler<T>)Delegate.CreateDelegate(typeof(IteratorHandler<T>), this, method));
         }
 
         internal IPort MainPort
