@@ -163,10 +163,11 @@ namespace Microsoft.Dss.Services.Constructor
                     ServicePortAttribute servicePort = (ServicePortAttribute)Attribute.GetCustomAttribute(field, typeof(ServicePortAttribute));
                     if (servicePort != null && path == null)
                         path = servicePort.Path;
+                    IPort existing = partner == null ? null : DssDirectory.Lookup(partner.Contract);
                     if (partner != null && partner.Contract == Contract.Identifier)
                         field.SetValue(service, new SubscriptionManagerPort());
-                    else if (partner != null && DssDirectory.Lookup(partner.Contract) != null)
-                        field.SetValue(service, DssDirectory.Lookup(partner.Contract));
+                    else if (existing != null)
+                        field.SetValue(service, existing);
                 }
                 service.StartService();
                 create.ResponsePort.Post(new CreateResponse(DssDirectory.Register(path ?? type.FullName, service.MainPort)));
