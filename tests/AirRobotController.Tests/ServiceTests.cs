@@ -219,13 +219,28 @@ namespace AirRobotController.Tests
             Assert.Equal("ComStation", Host.ToProxy<Proxy.InitializedMSGRequest>(F.Next<Controller.INITIALIZED_MSG>().Body).Robot);
         }
 
-        [Fact]
-        public void Job05_InitAirRobotJoinsWssAndSendsTheFirstImage()
+        /// <summary>
+        /// Inits the AirRobot up to the WSS INIT that the service sends; returns the service's WSS connection.
+        /// </summary>
+        Peer InitAirRobot()
         {
             F.Host.Command("init AirRobot AirRobot1 -1,2,1.8 0,0,0");
             Assert.Equal("INIT {ClassName USARBot.AirRobot} {Name AirRobot1} {Location -1,2,1.8} {Rotation 0,0,0}", F.USARSim.ReadLine());
             Peer wss = Peer.Accept(F.Wss);
             Assert.Equal("INIT {Robot AirRobot} {Port " + F.AirRobotPort + "}", wss.ReadLine());
+            return wss;
+        }
+
+        [Fact]
+        public void Job05_InitAirRobotJoinsWssAndSendsTheFirstImage()
+        {
+            Peer wss = InitAirRobot();
+            wss.WriteLine("INITREPLY {Status OK}");
+            Assert.Equal("DNS {Robot ComStation}", wss.ReadLine());
+            wss.WriteLine("DNSREPLY {Port -1}");
+            Peer.Accept(F.ImgSvr).WriteFrame(new byte[] { 1 });
+            Assert.Equal("AirRobot", Host.ToProxy<Proxy.InitializedMSGRequest>(F.Next<Controller.INITIALIZED_MSG>().Body).Robot);
+            wss = InitAirRobot();
             wss.WriteLine("INITREPLY {Status OK}");
             Assert.Equal("DNS {Robot ComStation}", wss.ReadLine());
             wss.WriteLine("DNSREPLY {Port " + ServiceFixture.PortOf(F.ComStation) + "}");

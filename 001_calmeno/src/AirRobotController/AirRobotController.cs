@@ -263,12 +263,13 @@ namespace Robotics.AirRobotController
                     {
                         Console.WriteLine("AIRROBOT CONTROLLER: WSS Init Command DID NOT work");
                     }
-                    if (wssGUIPort == 0)
+                    if (wssGUIPort <= 0)
                     {
                         if ((wssGUIPort = wss.GetRobotPort(ComStationName)) == -1)
                             Console.WriteLine("Error Getting BaseStation WSS Port");
                     }
-                    wss.Connect("GUI", USARSimIP, wssGUIPort);
+                    if (wssGUIPort > 0)
+                        wss.Connect("GUI", USARSimIP, wssGUIPort);
 
                     USARSim.ConnectImgSvr(USARSimIP, ImgSrvPort);
                     _mainPort.Post(new INITIALIZED_MSG("AirRobot"));

@@ -590,7 +590,7 @@ namespace Robotics.AirRobotController
                 wssGUIClient.Connect(new IPEndPoint(IPAddress.Parse(IP), Port));
                 wssGUIStream = new BufferedStream(wssGUIClient.GetStream(), 10000);
             }
-            else if (Type.CompareTo("AirRobotListen") == 0)
+            else if (Type.CompareTo("AirRobotListen") == 0 && wssAirRobotListener == null)
             {
                 wssAirRobotListener = new TcpListener(new IPEndPoint(IPAddress.Parse(IP), Port));
                 wssAirRobotListenThread = new System.Threading.Thread(HandleWSSAirRobotListen);
@@ -613,6 +613,7 @@ namespace Robotics.AirRobotController
                 wssAirRobotListenerStream.Close();
                 wssAirRobotListenerClient.Close();
                 wssAirRobotListener.Stop();                
+                wssAirRobotListener = null;
             }
         }
         #endregion
