@@ -191,12 +191,17 @@ namespace AirRobotController.Tests
             Assert.Same(state, Answer(httpGet.ResponsePort).Body);
         }
 
-        [Fact]
-        public void Job02_ConnectReachesTheGameBotPort()
+        void Connect()
         {
             Assert.True(F.Host.Command("connect 127.0.0.1 " + ServiceFixture.PortOf(F.GameBot) + " " + ServiceFixture.PortOf(F.ImgSvr) + " " + ServiceFixture.PortOf(F.Wss)));
             F.USARSim = Peer.Accept(F.GameBot);
             F.Next<Controller.CONNECTED_MSG>();
+        }
+
+        [Fact]
+        public void Job02_ConnectReachesTheGameBotPort()
+        {
+            Connect();
         }
 
         [Fact]
@@ -332,12 +337,17 @@ namespace AirRobotController.Tests
         }
 
         [Fact]
-        public void Job12_DisconnectClosesTheSimulatorSockets()
+        public void Job12_DisconnectClosesTheSimulatorSocketsAndForgetsThePoses()
         {
             F.Host.Command("disconnect");
             F.Next<Controller.DISCONNECTED_MSG>();
             Assert.Equal(-1, F.USARSim.Stream.ReadByte());
             Assert.Equal(-1, F.Images.Stream.ReadByte());
+            Connect();
+            F.Host.Command("poses");
+            Assert.Equal("GETSTARTPOSES", F.USARSim.ReadLine());
+            F.USARSim.WriteLine("NFO {StartPoses 1} {Start3 5,6,1.8 0,0,0}");
+            Assert.Equal(new[] { "Start3" }, Host.ToProxy<Proxy.StartPosesMSGRequest>(F.Next<Controller.START_POSES_MSG>().Body).startPoses.Select(pose => pose.Name));
         }
     }
 }

@@ -38,6 +38,7 @@ namespace Robotics.AirRobotController
         public void ResetVariables()
         {
             MisPkgMsg.Body.misPkg.Clear();
+            StartPosesMsg.Body.startPoses.Clear();
 
             gotStartPoses = false;
             gotMisPkgCONF = false;
