@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -39,10 +40,12 @@ namespace AirRobotController.Tests
     /// </summary>
     public class Peer
     {
+        public readonly TcpClient Client;
         public readonly NetworkStream Stream;
 
         public Peer(TcpClient client)
         {
+            Client = client;
             Stream = client.GetStream();
             Stream.ReadTimeout = 15000;
         }
@@ -294,6 +297,12 @@ namespace AirRobotController.Tests
             F.Images.WriteFrame(new byte[] { 4, 2 });
             Assert.Equal("IMG 2 .", F.ComStationLink.ReadLine());
             Assert.Equal(new byte[] { 4, 2 }, F.ComStationLink.Read(2));
+            F.ToAirRobot.WriteLine("IOK");
+            Assert.Equal("OK", Encoding.ASCII.GetString(F.Images.Read(2)));
+            F.Images.Write(new byte[] { 1, 0, 0, 0, 5, 4 });
+            F.Images.Client.Client.Shutdown(SocketShutdown.Send);
+            F.ToAirRobot.WriteLine("GET MisPkg ");
+            Assert.Equal("GETCONF {Type MisPkg}", F.USARSim.ReadLine());
         }
 
         [Fact]
@@ -348,6 +357,20 @@ namespace AirRobotController.Tests
             Assert.Equal("GETSTARTPOSES", F.USARSim.ReadLine());
             F.USARSim.WriteLine("NFO {StartPoses 1} {Start3 5,6,1.8 0,0,0}");
             Assert.Equal(new[] { "Start3" }, Host.ToProxy<Proxy.StartPosesMSGRequest>(F.Next<Controller.START_POSES_MSG>().Body).startPoses.Select(pose => pose.Name));
+        }
+
+        [Fact]
+        public void Job13_ConnectionsClosedByThePeerEndTheirReaders()
+        {
+            F.USARSim.Client.Close();
+            F.ToAirRobot.Client.Close();
+            TimeSpan before = Process.GetCurrentProcess().TotalProcessorTime;
+            Thread.Sleep(2000);
+            Assert.True(Process.GetCurrentProcess().TotalProcessorTime - before < TimeSpan.FromSeconds(1), "a reader goes on reading a closed connection");
+            Connect();
+            InitAirRobot().Client.Close();
+            F.Host.Command("poses");
+            Assert.Equal("GETSTARTPOSES", F.USARSim.ReadLine());
         }
     }
 }

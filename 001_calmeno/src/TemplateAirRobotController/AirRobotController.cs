@@ -633,6 +633,7 @@ namespace Robotics.AirRobotController
                 catch (Exception ex)
                 {
                     Console.WriteLine("Caught ReadLine Exception: " + ex.ToString());
+                    return;
                 }
                 #endregion
             }
@@ -655,7 +656,10 @@ namespace Robotics.AirRobotController
             
             while (!eol)
             {
-                c = (char)tempStream.ReadByte();
+                int read = tempStream.ReadByte();
+                if (read == -1)
+                    throw new EndOfStreamException();
+                c = (char)read;
                 if (c == '\r')
                 {
                     tempStream.ReadByte();

@@ -70,6 +70,7 @@ namespace Robotics.AirRobotController
 				catch(Exception ex)
 				{
 					System.Console.WriteLine("Caught ReadLine Exception: " + ex.ToString());
+					return;
 				}
 
 			}
@@ -93,7 +94,10 @@ namespace Robotics.AirRobotController
 
 			    while (bytesRead < size)
 			    {
-				    bytesRead += imgSvrStream.Read(b, bytesRead, size - bytesRead);
+				    int read = imgSvrStream.Read(b, bytesRead, size - bytesRead);
+				    if (read == 0)
+					    throw new EndOfStreamException();
+				    bytesRead += read;
 			    }
 
 			    string cmd = "IMG " + size + " ";
@@ -118,7 +122,10 @@ namespace Robotics.AirRobotController
 
 			while(!endline) 
 			{
-				tmp = (char)gameBotStream.ReadByte();
+				int read = gameBotStream.ReadByte();
+				if (read == -1)
+					throw new EndOfStreamException();
+				tmp = (char)read;
 				if(tmp == '\r') 
 				{
 					gameBotStream.ReadByte();
