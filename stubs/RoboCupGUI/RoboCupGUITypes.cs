@@ -1,6 +1,6 @@
 // Stand-in for the data types of the RoboCupGUI service (the base station's window), another program that
-// is not part of this repository: the plain data contracts that its transforms (005) convert to and from the
-// proxy types of 004, with just the members those transforms read and write.
+// is not part of this repository: the plain data contracts that its transforms (RoboCupGUI.Transform) convert to and from the
+// proxy types of RoboCupGUI.Proxy, with just the members those transforms read and write.
 using System.Collections.Generic;
 using System.Drawing;
 using Microsoft.Dss.Core.Attributes;
