@@ -48,7 +48,7 @@ namespace Robotics.AirRobotController
         private string ComStationName;
         private float WSSCutOff;
 
-        private Object cmd = new object();
+        private Object cmdLock = new object();
 
         private int wssGUIPort = 0;
         #endregion
@@ -231,7 +231,7 @@ namespace Robotics.AirRobotController
         #region NotifyDISCONNECT_CMD
         private void NotifyDISCONNECT_CMDHandler(RoboCupGUI.DISCONNECT_CMD disconnectCMD)
         {
-            lock (cmd)
+            lock (cmdLock)
             {
                 USARSim.Disconnect();
 
@@ -248,7 +248,7 @@ namespace Robotics.AirRobotController
         #region NotifyINIT_CMD
         private void NotifyINIT_CMDHandler(RoboCupGUI.INIT_CMD initCMD)
         {
-            lock (cmd)
+            lock (cmdLock)
             {
                 USARSim.WriteLine(USARSim.Cmd.INIT(initCMD.Body.Robot, initCMD.Body.Name, initCMD.Body.Location, initCMD.Body.Rotation));
                 if (initCMD.Body.Robot.CompareTo("AirRobot") == 0)
@@ -258,8 +258,8 @@ namespace Robotics.AirRobotController
                     wss.Connect("AirRobotListen", ownIP, ownWSSPort);
                     wss.Connect("WSS", USARSimIP, wssPort);
 
-                    bool suceed = wss.SendInit(AerialRobotName, ownWSSPort);
-                    if (!suceed)
+                    bool succeeded = wss.SendInit(AerialRobotName, ownWSSPort);
+                    if (!succeeded)
                     {
                         Console.WriteLine("AIRROBOT CONTROLLER: WSS Init Command DID NOT work");
                     }

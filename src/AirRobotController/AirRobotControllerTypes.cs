@@ -646,8 +646,6 @@ namespace Robotics.AirRobotController
             bool eol = false;
             string line = "";
             BufferedStream tempStream;
-            int i = 0;
-
 
             if (Type.CompareTo("AirRobotListen") == 0)
                 tempStream = wssAirRobotListenerStream;
@@ -670,7 +668,6 @@ namespace Robotics.AirRobotController
                 {
                     line = line + c;
                 }
-                i++;
             }
 
             return line;
@@ -695,7 +692,6 @@ namespace Robotics.AirRobotController
 
         public void WriteBinary(string Type, ref byte[] buffer)
         {
-            ASCIIEncoding encoding = new ASCIIEncoding();
             BufferedStream tempStream;
 
             if (Type.CompareTo("GUI") == 0)
@@ -864,12 +860,12 @@ namespace Robotics.AirRobotController
             INI = DeleteTag(INI, Robot);
             string Name = GetParameter(INI, " ");
             INI = DeleteTag(INI, Name);
-            string X = GetParameter(INI, " ");
-            INI = DeleteTag(INI, X);
-            string Y = GetParameter(INI, " ");
-            INI = DeleteTag(INI, Y);
+            string Location = GetParameter(INI, " ");
+            INI = DeleteTag(INI, Location);
+            string Rotation = GetParameter(INI, " ");
+            INI = DeleteTag(INI, Rotation);
 
-            _mainPort.Post(new INIT_CMD(Robot, Name, X, Y));
+            _mainPort.Post(new INIT_CMD(Robot, Name, Location, Rotation));
         }       
         /// <summary>
         /// GET
@@ -897,9 +893,9 @@ namespace Robotics.AirRobotController
             }
             else
             {
-                string Status = GetParameter(GET, " ");
-                GET = DeleteTag(GET, Status);
-                _mainPort.Post(new GET_CONF_CMD(Type, Status));      
+                string Name = GetParameter(GET, " ");
+                GET = DeleteTag(GET, Name);
+                _mainPort.Post(new GET_CONF_CMD(Type, Name));      
             }
         }        
         /// <summary>
@@ -908,19 +904,19 @@ namespace Robotics.AirRobotController
         /// <param name="ADR"></param>
         private void ParseADR(string ADR)
         {
-            string Robot = GetParameter(ADR, " ");
-            ADR = DeleteTag(ADR, Robot);
-            string X = GetParameter(ADR, " ");
-            ADR = DeleteTag(ADR, X);
-            string Y = GetParameter(ADR, " ");
-            ADR = DeleteTag(ADR, Y);
-            string Z = GetParameter(ADR, " ");
-            ADR = DeleteTag(ADR, Z);
-            string isTimeControlled = GetParameter(ADR, " ");
-            bool isTime = Convert.ToBoolean(isTimeControlled);
-            ADR = DeleteTag(ADR, isTimeControlled);
+            string AltitudeVelocity = GetParameter(ADR, " ");
+            ADR = DeleteTag(ADR, AltitudeVelocity);
+            string LinearVelocity = GetParameter(ADR, " ");
+            ADR = DeleteTag(ADR, LinearVelocity);
+            string LateralVelocity = GetParameter(ADR, " ");
+            ADR = DeleteTag(ADR, LateralVelocity);
+            string RotationalVelocity = GetParameter(ADR, " ");
+            ADR = DeleteTag(ADR, RotationalVelocity);
+            string Normalized = GetParameter(ADR, " ");
+            bool isNormalized = Convert.ToBoolean(Normalized);
+            ADR = DeleteTag(ADR, Normalized);
 
-            _mainPort.Post(new DRIVE_AERIAL_CMD(Robot, X, Y, Z, isTime));
+            _mainPort.Post(new DRIVE_AERIAL_CMD(AltitudeVelocity, LinearVelocity, LateralVelocity, RotationalVelocity, isNormalized));
         }        
         /// <summary>
         /// MISPKG
@@ -928,8 +924,8 @@ namespace Robotics.AirRobotController
         /// <param name="MIS"></param>
         private void ParseMIS(string MIS)
         {
-            string Robot = GetParameter(MIS, " ");
-            MIS = DeleteTag(MIS, Robot);
+            string Name = GetParameter(MIS, " ");
+            MIS = DeleteTag(MIS, Name);
             string temp = GetParameter(MIS, " ");
             int NumLink = Convert.ToInt32(temp);
             MIS = DeleteTag(MIS, temp);
@@ -949,7 +945,7 @@ namespace Robotics.AirRobotController
                 MIS = DeleteTag(MIS, temp);
                 link.Add(tempLink);
             }     
-            _mainPort.Post(new MIS_PKG_CMD(Robot, link));            
+            _mainPort.Post(new MIS_PKG_CMD(Name, link));            
         }
         /// <summary>
         /// CONN_AIMGSVR
@@ -957,14 +953,14 @@ namespace Robotics.AirRobotController
         /// <param name="CAC"></param>
         private void ParseCAC(string CAC)
         {
+            string Robot = GetParameter(CAC, " ");
+            CAC = DeleteTag(CAC, Robot);
+            string Cam = GetParameter(CAC, " ");
+            CAC = DeleteTag(CAC, Cam);
             string IP = GetParameter(CAC, " ");
             CAC = DeleteTag(CAC, IP);
-            string Port = GetParameter(CAC, " ");
-            CAC = DeleteTag(CAC, Port);
-            string Size = GetParameter(CAC, " ");
-            CAC = DeleteTag(CAC, Size);
 
-            _mainPort.Post(new IMG_SVR_CAM_CMD(IP, Port, Size));
+            _mainPort.Post(new IMG_SVR_CAM_CMD(Robot, Cam, IP));
         }
 
         private string DeleteTag(string toParse, string Tag)

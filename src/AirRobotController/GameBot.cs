@@ -118,7 +118,6 @@ namespace Robotics.AirRobotController
 			char tmp;
 			bool endline = false;
 			string cmd = "";
-			int cnt = 0;
 
 			while(!endline) 
 			{
@@ -135,7 +134,6 @@ namespace Robotics.AirRobotController
 				{ 
 					cmd += tmp;
 				}
-				cnt++;
 			}
 			return cmd;
 		}
