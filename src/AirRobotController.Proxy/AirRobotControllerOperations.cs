@@ -60,7 +60,7 @@ namespace Robotics.AirRobotController.Proxy
             LookupRequestType _body = new LookupRequestType();
             operation = new DsspDefaultLookup(_body);
             this.Post(operation);
-            return ((Microsoft.Ccr.Core.Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -68,7 +68,7 @@ namespace Robotics.AirRobotController.Proxy
         /// </summary>
         public virtual Microsoft.Ccr.Core.PortSet<LookupResponse, W3C.Soap.Fault> DsspDefaultLookup(Microsoft.Dss.ServiceModel.Dssp.LookupRequestType body)
         {
-            if (((object)(body) == null))
+            if (body == null)
             {
                 body = new LookupRequestType();
             }
@@ -82,13 +82,13 @@ namespace Robotics.AirRobotController.Proxy
         /// </summary>
         public virtual Microsoft.Ccr.Core.Choice DsspDefaultLookup(Microsoft.Dss.ServiceModel.Dssp.LookupRequestType body, out DsspDefaultLookup operation)
         {
-            if (((object)(body) == null))
+            if (body == null)
             {
                 body = new LookupRequestType();
             }
             operation = new DsspDefaultLookup(body);
             this.Post(operation);
-            return ((Microsoft.Ccr.Core.Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -110,7 +110,7 @@ namespace Robotics.AirRobotController.Proxy
             DropRequestType _body = new DropRequestType();
             operation = new DsspDefaultDrop(_body);
             this.Post(operation);
-            return ((Microsoft.Ccr.Core.Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -118,7 +118,7 @@ namespace Robotics.AirRobotController.Proxy
         /// </summary>
         public virtual Microsoft.Ccr.Core.PortSet<DefaultDropResponseType, W3C.Soap.Fault> DsspDefaultDrop(Microsoft.Dss.ServiceModel.Dssp.DropRequestType body)
         {
-            if (((object)(body) == null))
+            if (body == null)
             {
                 body = new DropRequestType();
             }
@@ -132,13 +132,13 @@ namespace Robotics.AirRobotController.Proxy
         /// </summary>
         public virtual Microsoft.Ccr.Core.Choice DsspDefaultDrop(Microsoft.Dss.ServiceModel.Dssp.DropRequestType body, out DsspDefaultDrop operation)
         {
-            if (((object)(body) == null))
+            if (body == null)
             {
                 body = new DropRequestType();
             }
             operation = new DsspDefaultDrop(body);
             this.Post(operation);
-            return ((Microsoft.Ccr.Core.Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -160,7 +160,7 @@ namespace Robotics.AirRobotController.Proxy
             GetRequestType _body = new GetRequestType();
             operation = new Get(_body);
             this.Post(operation);
-            return ((Microsoft.Ccr.Core.Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -168,7 +168,7 @@ namespace Robotics.AirRobotController.Proxy
         /// </summary>
         public virtual Microsoft.Ccr.Core.PortSet<AirRobotControllerState, W3C.Soap.Fault> Get(Microsoft.Dss.ServiceModel.Dssp.GetRequestType body)
         {
-            if (((object)(body) == null))
+            if (body == null)
             {
                 body = new GetRequestType();
             }
@@ -182,13 +182,13 @@ namespace Robotics.AirRobotController.Proxy
         /// </summary>
         public virtual Microsoft.Ccr.Core.Choice Get(Microsoft.Dss.ServiceModel.Dssp.GetRequestType body, out Get operation)
         {
-            if (((object)(body) == null))
+            if (body == null)
             {
                 body = new GetRequestType();
             }
             operation = new Get(body);
             this.Post(operation);
-            return ((Microsoft.Ccr.Core.Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -210,7 +210,7 @@ namespace Robotics.AirRobotController.Proxy
             HttpGetRequestType _body = new HttpGetRequestType();
             operation = new HttpGet(_body);
             this.Post(operation);
-            return ((Microsoft.Ccr.Core.Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -218,7 +218,7 @@ namespace Robotics.AirRobotController.Proxy
         /// </summary>
         public virtual Microsoft.Ccr.Core.PortSet<HttpResponseType, W3C.Soap.Fault> HttpGet(Microsoft.Dss.Core.DsspHttp.HttpGetRequestType body)
         {
-            if (((object)(body) == null))
+            if (body == null)
             {
                 body = new HttpGetRequestType();
             }
@@ -232,13 +232,13 @@ namespace Robotics.AirRobotController.Proxy
         /// </summary>
         public virtual Microsoft.Ccr.Core.Choice HttpGet(Microsoft.Dss.Core.DsspHttp.HttpGetRequestType body, out HttpGet operation)
         {
-            if (((object)(body) == null))
+            if (body == null)
             {
                 body = new HttpGetRequestType();
             }
             operation = new HttpGet(body);
             this.Post(operation);
-            return ((Microsoft.Ccr.Core.Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -280,7 +280,7 @@ namespace Robotics.AirRobotController.Proxy
 								}
             }
             this.Post(operation);
-            return ((Microsoft.Ccr.Core.Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -288,7 +288,7 @@ namespace Robotics.AirRobotController.Proxy
         /// </summary>
         public virtual Microsoft.Ccr.Core.PortSet<SubscribeResponseType, W3C.Soap.Fault> Subscribe(Microsoft.Dss.ServiceModel.Dssp.SubscribeRequestType body, Microsoft.Ccr.Core.IPort notificationPort, params System.Type[] types)
             {
-            if (((object)(body) == null))
+            if (body == null)
             {
                 body = new SubscribeRequestType();
             }
@@ -312,7 +312,7 @@ namespace Robotics.AirRobotController.Proxy
         /// </summary>
         public virtual Microsoft.Ccr.Core.Choice Subscribe(Microsoft.Dss.ServiceModel.Dssp.SubscribeRequestType body, Microsoft.Ccr.Core.IPort notificationPort, out Subscribe operation, params System.Type[] types)
             {
-            if (((object)(body) == null))
+            if (body == null)
             {
                 body = new SubscribeRequestType();
             }
@@ -328,7 +328,7 @@ namespace Robotics.AirRobotController.Proxy
 								}
             }
             this.Post(operation);
-            return ((Microsoft.Ccr.Core.Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
 
         /// <summary>
@@ -350,7 +350,7 @@ namespace Robotics.AirRobotController.Proxy
             ConnectedMSGRequest _body = new ConnectedMSGRequest();
             operation = new CONNECTED_MSG(_body);
             this.Post(operation);
-            return ((Microsoft.Ccr.Core.Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -358,7 +358,7 @@ namespace Robotics.AirRobotController.Proxy
         /// </summary>
         public virtual Microsoft.Ccr.Core.PortSet<DefaultUpdateResponseType, W3C.Soap.Fault> CONNECTED_MSG(ConnectedMSGRequest body)
         {
-            if (((object)(body) == null))
+            if (body == null)
             {
                 body = new ConnectedMSGRequest();
             }
@@ -372,13 +372,13 @@ namespace Robotics.AirRobotController.Proxy
         /// </summary>
         public virtual Microsoft.Ccr.Core.Choice CONNECTED_MSG(ConnectedMSGRequest body, out CONNECTED_MSG operation)
         {
-            if (((object)(body) == null))
+            if (body == null)
             {
                 body = new ConnectedMSGRequest();
             }
             operation = new CONNECTED_MSG(body);
             this.Post(operation);
-            return ((Microsoft.Ccr.Core.Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
 
         /// <summary>
@@ -400,7 +400,7 @@ namespace Robotics.AirRobotController.Proxy
             DisconnectedMSGRequest _body = new DisconnectedMSGRequest();
             operation = new DISCONNECTED_MSG(_body);
             this.Post(operation);
-            return ((Microsoft.Ccr.Core.Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -408,7 +408,7 @@ namespace Robotics.AirRobotController.Proxy
         /// </summary>
         public virtual Microsoft.Ccr.Core.PortSet<DefaultUpdateResponseType, W3C.Soap.Fault> DISCONNECTED_MSG(DisconnectedMSGRequest body)
         {
-            if (((object)(body) == null))
+            if (body == null)
             {
                 body = new DisconnectedMSGRequest();
             }
@@ -422,13 +422,13 @@ namespace Robotics.AirRobotController.Proxy
         /// </summary>
         public virtual Microsoft.Ccr.Core.Choice DISCONNECTED_MSG(DisconnectedMSGRequest body, out DISCONNECTED_MSG operation)
         {
-            if (((object)(body) == null))
+            if (body == null)
             {
                 body = new DisconnectedMSGRequest();
             }
             operation = new DISCONNECTED_MSG(body);
             this.Post(operation);
-            return ((Microsoft.Ccr.Core.Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
 
         /// <summary>
@@ -450,7 +450,7 @@ namespace Robotics.AirRobotController.Proxy
             StartPosesMSGRequest _body = new StartPosesMSGRequest();
             operation = new START_POSES_MSG(_body);
             this.Post(operation);
-            return ((Microsoft.Ccr.Core.Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -458,7 +458,7 @@ namespace Robotics.AirRobotController.Proxy
         /// </summary>
         public virtual Microsoft.Ccr.Core.PortSet<DefaultUpdateResponseType, W3C.Soap.Fault> START_POSES_MSG(StartPosesMSGRequest body)
         {
-            if (((object)(body) == null))
+            if (body == null)
             {
                 body = new StartPosesMSGRequest();
             }
@@ -472,13 +472,13 @@ namespace Robotics.AirRobotController.Proxy
         /// </summary>
         public virtual Microsoft.Ccr.Core.Choice START_POSES_MSG(StartPosesMSGRequest body, out START_POSES_MSG operation)
         {
-            if (((object)(body) == null))
+            if (body == null)
             {
                 body = new StartPosesMSGRequest();
             }
             operation = new START_POSES_MSG(body);
             this.Post(operation);
-            return ((Microsoft.Ccr.Core.Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
 
         /// <summary>
@@ -500,7 +500,7 @@ namespace Robotics.AirRobotController.Proxy
             InitializedMSGRequest _body = new InitializedMSGRequest();
             operation = new INITIALIZED_MSG(_body);
             this.Post(operation);
-            return ((Microsoft.Ccr.Core.Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -508,7 +508,7 @@ namespace Robotics.AirRobotController.Proxy
         /// </summary>
         public virtual Microsoft.Ccr.Core.PortSet<DefaultUpdateResponseType, W3C.Soap.Fault> INITIALIZED_MSG(InitializedMSGRequest body)
         {
-            if (((object)(body) == null))
+            if (body == null)
             {
                 body = new InitializedMSGRequest();
             }
@@ -522,13 +522,13 @@ namespace Robotics.AirRobotController.Proxy
         /// </summary>
         public virtual Microsoft.Ccr.Core.Choice INITIALIZED_MSG(InitializedMSGRequest body, out INITIALIZED_MSG operation)
         {
-            if (((object)(body) == null))
+            if (body == null)
             {
                 body = new InitializedMSGRequest();
             }
             operation = new INITIALIZED_MSG(body);
             this.Post(operation);
-            return ((Microsoft.Ccr.Core.Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
 
         /// <summary>
@@ -550,7 +550,7 @@ namespace Robotics.AirRobotController.Proxy
             MisStaMSGRequest _body = new MisStaMSGRequest();
             operation = new MIS_STA_MSG(_body);
             this.Post(operation);
-            return ((Microsoft.Ccr.Core.Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -558,7 +558,7 @@ namespace Robotics.AirRobotController.Proxy
         /// </summary>
         public virtual Microsoft.Ccr.Core.PortSet<DefaultUpdateResponseType, W3C.Soap.Fault> MIS_STA_MSG(MisStaMSGRequest body)
         {
-            if (((object)(body) == null))
+            if (body == null)
             {
                 body = new MisStaMSGRequest();
             }
@@ -572,13 +572,13 @@ namespace Robotics.AirRobotController.Proxy
         /// </summary>
         public virtual Microsoft.Ccr.Core.Choice MIS_STA_MSG(MisStaMSGRequest body, out MIS_STA_MSG operation)
         {
-            if (((object)(body) == null))
+            if (body == null)
             {
                 body = new MisStaMSGRequest();
             }
             operation = new MIS_STA_MSG(body);
             this.Post(operation);
-            return ((Microsoft.Ccr.Core.Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
 
         /// <summary>
@@ -600,7 +600,7 @@ namespace Robotics.AirRobotController.Proxy
             ImageMSGRequest _body = new ImageMSGRequest();
             operation = new IMAGE_MSG(_body);
             this.Post(operation);
-            return ((Microsoft.Ccr.Core.Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -608,7 +608,7 @@ namespace Robotics.AirRobotController.Proxy
         /// </summary>
         public virtual Microsoft.Ccr.Core.PortSet<DefaultUpdateResponseType, W3C.Soap.Fault> IMAGE_MSG(ImageMSGRequest body)
         {
-            if (((object)(body) == null))
+            if (body == null)
             {
                 body = new ImageMSGRequest();
             }
@@ -622,13 +622,13 @@ namespace Robotics.AirRobotController.Proxy
         /// </summary>
         public virtual Microsoft.Ccr.Core.Choice IMAGE_MSG(ImageMSGRequest body, out IMAGE_MSG operation)
         {
-            if (((object)(body) == null))
+            if (body == null)
             {
                 body = new ImageMSGRequest();
             }
             operation = new IMAGE_MSG(body);
             this.Post(operation);
-            return ((Microsoft.Ccr.Core.Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
 
         /// <summary>
@@ -650,7 +650,7 @@ namespace Robotics.AirRobotController.Proxy
             ConnectCMDRequest _body = new ConnectCMDRequest();
             operation = new CONNECT_CMD(_body);
             this.Post(operation);
-            return ((Microsoft.Ccr.Core.Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -658,7 +658,7 @@ namespace Robotics.AirRobotController.Proxy
         /// </summary>
         public virtual Microsoft.Ccr.Core.PortSet<DefaultUpdateResponseType, W3C.Soap.Fault> CONNECT_CMD(ConnectCMDRequest body)
         {
-            if (((object)(body) == null))
+            if (body == null)
             {
                 body = new ConnectCMDRequest();
             }
@@ -672,13 +672,13 @@ namespace Robotics.AirRobotController.Proxy
         /// </summary>
         public virtual Microsoft.Ccr.Core.Choice CONNECT_CMD(ConnectCMDRequest body, out CONNECT_CMD operation)
         {
-            if (((object)(body) == null))
+            if (body == null)
             {
                 body = new ConnectCMDRequest();
             }
             operation = new CONNECT_CMD(body);
             this.Post(operation);
-            return ((Microsoft.Ccr.Core.Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
 
         /// <summary>
@@ -700,7 +700,7 @@ namespace Robotics.AirRobotController.Proxy
             GetPosesCMDRequest _body = new GetPosesCMDRequest();
             operation = new GET_POSES_CMD(_body);
             this.Post(operation);
-            return ((Microsoft.Ccr.Core.Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -708,7 +708,7 @@ namespace Robotics.AirRobotController.Proxy
         /// </summary>
         public virtual Microsoft.Ccr.Core.PortSet<DefaultUpdateResponseType, W3C.Soap.Fault> GET_POSES_CMD(GetPosesCMDRequest body)
         {
-            if (((object)(body) == null))
+            if (body == null)
             {
                 body = new GetPosesCMDRequest();
             }
@@ -722,13 +722,13 @@ namespace Robotics.AirRobotController.Proxy
         /// </summary>
         public virtual Microsoft.Ccr.Core.Choice GET_POSES_CMD(GetPosesCMDRequest body, out GET_POSES_CMD operation)
         {
-            if (((object)(body) == null))
+            if (body == null)
             {
                 body = new GetPosesCMDRequest();
             }
             operation = new GET_POSES_CMD(body);
             this.Post(operation);
-            return ((Microsoft.Ccr.Core.Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
 
         /// <summary>
@@ -750,7 +750,7 @@ namespace Robotics.AirRobotController.Proxy
             InitCMDRequest _body = new InitCMDRequest();
             operation = new INIT_CMD(_body);
             this.Post(operation);
-            return ((Microsoft.Ccr.Core.Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -758,7 +758,7 @@ namespace Robotics.AirRobotController.Proxy
         /// </summary>
         public virtual Microsoft.Ccr.Core.PortSet<DefaultUpdateResponseType, W3C.Soap.Fault> INIT_CMD(InitCMDRequest body)
         {
-            if (((object)(body) == null))
+            if (body == null)
             {
                 body = new InitCMDRequest();
             }
@@ -772,13 +772,13 @@ namespace Robotics.AirRobotController.Proxy
         /// </summary>
         public virtual Microsoft.Ccr.Core.Choice INIT_CMD(InitCMDRequest body, out INIT_CMD operation)
         {
-            if (((object)(body) == null))
+            if (body == null)
             {
                 body = new InitCMDRequest();
             }
             operation = new INIT_CMD(body);
             this.Post(operation);
-            return ((Microsoft.Ccr.Core.Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
 
         /// <summary>
@@ -800,7 +800,7 @@ namespace Robotics.AirRobotController.Proxy
             GetConfCMDRequest _body = new GetConfCMDRequest();
             operation = new GET_CONF_CMD(_body);
             this.Post(operation);
-            return ((Microsoft.Ccr.Core.Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -808,7 +808,7 @@ namespace Robotics.AirRobotController.Proxy
         /// </summary>
         public virtual Microsoft.Ccr.Core.PortSet<DefaultUpdateResponseType, W3C.Soap.Fault> GET_CONF_CMD(GetConfCMDRequest body)
         {
-            if (((object)(body) == null))
+            if (body == null)
             {
                 body = new GetConfCMDRequest();
             }
@@ -822,13 +822,13 @@ namespace Robotics.AirRobotController.Proxy
         /// </summary>
         public virtual Microsoft.Ccr.Core.Choice GET_CONF_CMD(GetConfCMDRequest body, out GET_CONF_CMD operation)
         {
-            if (((object)(body) == null))
+            if (body == null)
             {
                 body = new GetConfCMDRequest();
             }
             operation = new GET_CONF_CMD(body);
             this.Post(operation);
-            return ((Microsoft.Ccr.Core.Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
 
         /// <summary>
@@ -850,7 +850,7 @@ namespace Robotics.AirRobotController.Proxy
             DriveAerialCMDRequest _body = new DriveAerialCMDRequest();
             operation = new DRIVE_AERIAL_CMD(_body);
             this.Post(operation);
-            return ((Microsoft.Ccr.Core.Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -858,7 +858,7 @@ namespace Robotics.AirRobotController.Proxy
         /// </summary>
         public virtual Microsoft.Ccr.Core.PortSet<DefaultUpdateResponseType, W3C.Soap.Fault> DRIVE_AERIAL_CMD(DriveAerialCMDRequest body)
         {
-            if (((object)(body) == null))
+            if (body == null)
             {
                 body = new DriveAerialCMDRequest();
             }
@@ -872,13 +872,13 @@ namespace Robotics.AirRobotController.Proxy
         /// </summary>
         public virtual Microsoft.Ccr.Core.Choice DRIVE_AERIAL_CMD(DriveAerialCMDRequest body, out DRIVE_AERIAL_CMD operation)
         {
-            if (((object)(body) == null))
+            if (body == null)
             {
                 body = new DriveAerialCMDRequest();
             }
             operation = new DRIVE_AERIAL_CMD(body);
             this.Post(operation);
-            return ((Microsoft.Ccr.Core.Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
 
         /// <summary>
@@ -900,7 +900,7 @@ namespace Robotics.AirRobotController.Proxy
             MisPkgCMDRequest _body = new MisPkgCMDRequest();
             operation = new MIS_PKG_CMD(_body);
             this.Post(operation);
-            return ((Microsoft.Ccr.Core.Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -908,7 +908,7 @@ namespace Robotics.AirRobotController.Proxy
         /// </summary>
         public virtual Microsoft.Ccr.Core.PortSet<DefaultUpdateResponseType, W3C.Soap.Fault> MIS_PKG_CMD(MisPkgCMDRequest body)
         {
-            if (((object)(body) == null))
+            if (body == null)
             {
                 body = new MisPkgCMDRequest();
             }
@@ -922,13 +922,13 @@ namespace Robotics.AirRobotController.Proxy
         /// </summary>
         public virtual Microsoft.Ccr.Core.Choice MIS_PKG_CMD(MisPkgCMDRequest body, out MIS_PKG_CMD operation)
         {
-            if (((object)(body) == null))
+            if (body == null)
             {
                 body = new MisPkgCMDRequest();
             }
             operation = new MIS_PKG_CMD(body);
             this.Post(operation);
-            return ((Microsoft.Ccr.Core.Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
 
         /// <summary>
@@ -950,7 +950,7 @@ namespace Robotics.AirRobotController.Proxy
             ImgSvrCamCMDRequest _body = new ImgSvrCamCMDRequest();
             operation = new IMG_SVR_CAM_CMD(_body);
             this.Post(operation);
-            return ((Microsoft.Ccr.Core.Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -958,7 +958,7 @@ namespace Robotics.AirRobotController.Proxy
         /// </summary>
         public virtual Microsoft.Ccr.Core.PortSet<DefaultUpdateResponseType, W3C.Soap.Fault> IMG_SVR_CAM_CMD(ImgSvrCamCMDRequest body)
         {
-            if (((object)(body) == null))
+            if (body == null)
             {
                 body = new ImgSvrCamCMDRequest();
             }
@@ -972,13 +972,13 @@ namespace Robotics.AirRobotController.Proxy
         /// </summary>
         public virtual Microsoft.Ccr.Core.Choice IMG_SVR_CAM_CMD(ImgSvrCamCMDRequest body, out IMG_SVR_CAM_CMD operation)
         {
-            if (((object)(body) == null))
+            if (body == null)
             {
                 body = new ImgSvrCamCMDRequest();
             }
             operation = new IMG_SVR_CAM_CMD(body);
             this.Post(operation);
-            return ((Microsoft.Ccr.Core.Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
 
         /// <summary>
@@ -1000,7 +1000,7 @@ namespace Robotics.AirRobotController.Proxy
             ImgSvrOKCMDRequest _body = new ImgSvrOKCMDRequest();
             operation = new IMG_SVR_OK_CMD(_body);
             this.Post(operation);
-            return ((Microsoft.Ccr.Core.Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -1008,7 +1008,7 @@ namespace Robotics.AirRobotController.Proxy
         /// </summary>
         public virtual Microsoft.Ccr.Core.PortSet<DefaultUpdateResponseType, W3C.Soap.Fault> IMG_SVR_OK_CMD(ImgSvrOKCMDRequest body)
         {
-            if (((object)(body) == null))
+            if (body == null)
             {
                 body = new ImgSvrOKCMDRequest();
             }
@@ -1022,13 +1022,13 @@ namespace Robotics.AirRobotController.Proxy
         /// </summary>
         public virtual Microsoft.Ccr.Core.Choice IMG_SVR_OK_CMD(ImgSvrOKCMDRequest body, out IMG_SVR_OK_CMD operation)
         {
-            if (((object)(body) == null))
+            if (body == null)
             {
                 body = new ImgSvrOKCMDRequest();
             }
             operation = new IMG_SVR_OK_CMD(body);
             this.Post(operation);
-            return ((Microsoft.Ccr.Core.Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
     }
 }

@@ -43,7 +43,7 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy {
             LookupRequestType body = new LookupRequestType();
             operation = new DsspDefaultLookup(body);
             this.Post(operation);
-            return ((Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -69,7 +69,7 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy {
             }
             operation = new DsspDefaultLookup(body);
             this.Post(operation);
-            return ((Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -89,7 +89,7 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy {
             DropRequestType body = new DropRequestType();
             operation = new DsspDefaultDrop(body);
             this.Post(operation);
-            return ((Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -115,7 +115,7 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy {
             }
             operation = new DsspDefaultDrop(body);
             this.Post(operation);
-            return ((Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -135,7 +135,7 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy {
             GetRequestType body = new GetRequestType();
             operation = new Get(body);
             this.Post(operation);
-            return ((Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -161,7 +161,7 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy {
             }
             operation = new Get(body);
             this.Post(operation);
-            return ((Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -181,7 +181,7 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy {
             HttpGetRequestType body = new HttpGetRequestType();
             operation = new HttpGet(body);
             this.Post(operation);
-            return ((Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -207,7 +207,7 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy {
             }
             operation = new HttpGet(body);
             this.Post(operation);
-            return ((Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -243,7 +243,7 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy {
                 }
             }
             this.Post(operation);
-            return ((Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -285,7 +285,7 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy {
                 }
             }
             this.Post(operation);
-            return ((Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -305,7 +305,7 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy {
             ConnectCMDRequest body = new ConnectCMDRequest();
             operation = new CONNECT_CMD(body);
             this.Post(operation);
-            return ((Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -331,7 +331,7 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy {
             }
             operation = new CONNECT_CMD(body);
             this.Post(operation);
-            return ((Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -351,7 +351,7 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy {
             DisconnectCMDRequest body = new DisconnectCMDRequest();
             operation = new DISCONNECT_CMD(body);
             this.Post(operation);
-            return ((Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -377,7 +377,7 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy {
             }
             operation = new DISCONNECT_CMD(body);
             this.Post(operation);
-            return ((Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -397,7 +397,7 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy {
             GetPosesCMDRequest body = new GetPosesCMDRequest();
             operation = new GET_POSES_CMD(body);
             this.Post(operation);
-            return ((Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -423,7 +423,7 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy {
             }
             operation = new GET_POSES_CMD(body);
             this.Post(operation);
-            return ((Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -443,7 +443,7 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy {
             InitCMDRequest body = new InitCMDRequest();
             operation = new INIT_CMD(body);
             this.Post(operation);
-            return ((Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -469,7 +469,7 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy {
             }
             operation = new INIT_CMD(body);
             this.Post(operation);
-            return ((Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -489,7 +489,7 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy {
             WaypointCMDRequest body = new WaypointCMDRequest();
             operation = new WAYPOINT_CMD(body);
             this.Post(operation);
-            return ((Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -515,7 +515,7 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy {
             }
             operation = new WAYPOINT_CMD(body);
             this.Post(operation);
-            return ((Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -535,7 +535,7 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy {
             ConnectedMSGRequest body = new ConnectedMSGRequest();
             operation = new CONNECTED_MSG(body);
             this.Post(operation);
-            return ((Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -561,7 +561,7 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy {
             }
             operation = new CONNECTED_MSG(body);
             this.Post(operation);
-            return ((Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -581,7 +581,7 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy {
             StartPosesMSGRequest body = new StartPosesMSGRequest();
             operation = new START_POSES_MSG(body);
             this.Post(operation);
-            return ((Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -607,7 +607,7 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy {
             }
             operation = new START_POSES_MSG(body);
             this.Post(operation);
-            return ((Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -627,7 +627,7 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy {
             InitializedMSGRequest body = new InitializedMSGRequest();
             operation = new INITIALIZED_MSG(body);
             this.Post(operation);
-            return ((Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -653,7 +653,7 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy {
             }
             operation = new INITIALIZED_MSG(body);
             this.Post(operation);
-            return ((Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -673,7 +673,7 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy {
             StaMSGRequest body = new StaMSGRequest();
             operation = new STA_MSG(body);
             this.Post(operation);
-            return ((Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -699,7 +699,7 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy {
             }
             operation = new STA_MSG(body);
             this.Post(operation);
-            return ((Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -719,7 +719,7 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy {
             GPSMSGRequest body = new GPSMSGRequest();
             operation = new GPS_MSG(body);
             this.Post(operation);
-            return ((Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -745,7 +745,7 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy {
             }
             operation = new GPS_MSG(body);
             this.Post(operation);
-            return ((Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -765,7 +765,7 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy {
             ImageMSGRequest body = new ImageMSGRequest();
             operation = new IMAGE_MSG(body);
             this.Post(operation);
-            return ((Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
         
         /// <summary>
@@ -791,7 +791,7 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy {
             }
             operation = new IMAGE_MSG(body);
             this.Post(operation);
-            return ((Choice)(operation.ResponsePort));
+            return operation.ResponsePort;
         }
     }
 }
