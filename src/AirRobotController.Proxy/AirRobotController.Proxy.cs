@@ -259,14 +259,13 @@ namespace Robotics.AirRobotController.Proxy
                 System.Collections.Generic.List<LinkProperty> linkCloned = new System.Collections.Generic.List<LinkProperty>(linkLength);
                 for (int linkCounter = 0; linkCounter < linkLength; linkCounter++)
                 {
-                    LinkProperty linkCloned1 = null;
+                    LinkProperty linkItemCloned = null;
                     if (_Link[linkCounter] != null)
                     {
-                        LinkProperty linkCloned2 = new LinkProperty();
-                        ((Microsoft.Dss.Core.IDssSerializable)this._Link[linkCounter]).CopyTo(linkCloned2);
-                        linkCloned1 = linkCloned2;
+                        linkItemCloned = new LinkProperty();
+                        this._Link[linkCounter].CopyTo(linkItemCloned);
                     }
-                    linkCloned.Add(linkCloned1);
+                    linkCloned.Add(linkItemCloned);
                 }
                 typedTarget._Link = linkCloned;
             }
@@ -308,7 +307,7 @@ namespace Robotics.AirRobotController.Proxy
                     else
                     {
                         writer.Write((byte)1);
-                        ((Microsoft.Dss.Core.IDssSerializable)_Link[linkCounter]).Serialize(writer);
+                        _Link[linkCounter].Serialize(writer);
                     }
                 }
             }
@@ -328,13 +327,13 @@ namespace Robotics.AirRobotController.Proxy
             {
                 int linkCount = reader.ReadInt32();
                 _Link = new System.Collections.Generic.List<LinkProperty>(linkCount);
-                for (int linkInstance = 0; linkInstance < linkCount; linkInstance++)
+                for (int linkCounter = 0; linkCounter < linkCount; linkCounter++)
                 {
                     _Link.Add(null);
                     flag = reader.ReadByte();
                     if (flag != 0)
                     {
-                        _Link[linkInstance] = (LinkProperty)((Microsoft.Dss.Core.IDssSerializable)new LinkProperty()).Deserialize(reader);
+                        _Link[linkCounter] = (LinkProperty)new LinkProperty().Deserialize(reader);
                     }
                 }
             }
@@ -1170,7 +1169,7 @@ namespace Robotics.AirRobotController.Proxy
             if (_gps != null)
             {
                 GPS gpsCloned = new GPS();
-                ((Microsoft.Dss.Core.IDssSerializable)this._gps).CopyTo(gpsCloned);
+                this._gps.CopyTo(gpsCloned);
                 typedTarget._gps = gpsCloned;
             }
         }
@@ -1191,7 +1190,7 @@ namespace Robotics.AirRobotController.Proxy
             else
             {
                 writer.Write((byte)1);
-                ((Microsoft.Dss.Core.IDssSerializable)_gps).Serialize(writer);
+                _gps.Serialize(writer);
             }
         }
         
@@ -1202,7 +1201,7 @@ namespace Robotics.AirRobotController.Proxy
             flag = reader.ReadByte();
             if (flag != 0)
             {
-                _gps = (GPS)((Microsoft.Dss.Core.IDssSerializable)new GPS()).Deserialize(reader);
+                _gps = (GPS)new GPS().Deserialize(reader);
             }
             return this;
         }

@@ -90,9 +90,7 @@ namespace Robotics.AirRobotController.Proxy
         /// <returns></returns>
         public virtual object Deserialize(System.IO.BinaryReader reader)
         {
-            AirRobotControllerState target = this;
-            
-            return target;
+            return this;
         }
         #endregion
 
@@ -170,9 +168,7 @@ namespace Robotics.AirRobotController.Proxy
         /// <returns></returns>
         public virtual object Deserialize(System.IO.BinaryReader reader)
         {
-            ConnectedMSGRequest target = this;
-            
-            return target;
+            return this;
         }
         #endregion
 
@@ -246,9 +242,7 @@ namespace Robotics.AirRobotController.Proxy
         /// <returns></returns>
         public virtual object Deserialize(System.IO.BinaryReader reader)
         {
-            DisconnectedMSGRequest target = this;
-            
-            return target;
+            return this;
         }
         #endregion
 
@@ -313,7 +307,7 @@ namespace Robotics.AirRobotController.Proxy
                         if (this._startPoses[i] != null)
                         {
                             elem_startPoses = new StartPoses ();
-                            ((IDssSerializable)this._startPoses[i]).CopyTo((IDssSerializable)elem_startPoses);
+                            this._startPoses[i].CopyTo(elem_startPoses);
                         }
                         list_startPoses.Add(elem_startPoses);
                     }
@@ -361,7 +355,7 @@ namespace Robotics.AirRobotController.Proxy
                     else
                     {
                         writer.Write((byte)1);
-                        ((IDssSerializable)this._startPoses[i]).Serialize(writer);
+                        this._startPoses[i].Serialize(writer);
             
                     }
             
@@ -385,11 +379,11 @@ namespace Robotics.AirRobotController.Proxy
                 target._startPoses = new List<StartPoses  >(count_startPoses);
                 for (int i = 0; i < count_startPoses; i++)
                 {
-                    target._startPoses.Add((StartPoses )null);
+                    target._startPoses.Add(null);
                     byte null_ref_startPoses = reader.ReadByte();
                     if (null_ref_startPoses != 0)
                     {
-                        target._startPoses[i] = (StartPoses)((IDssSerializable)new StartPoses ()).Deserialize(reader);
+                        target._startPoses[i] = (StartPoses)new StartPoses ().Deserialize(reader);
             
                     }
             
@@ -759,7 +753,7 @@ namespace Robotics.AirRobotController.Proxy
                         if (this._misPkg[i] != null)
                         {
                             elem_misPkg = new MisStatus ();
-                            ((IDssSerializable)this._misPkg[i]).CopyTo((IDssSerializable)elem_misPkg);
+                            this._misPkg[i].CopyTo(elem_misPkg);
                         }
                         list_misPkg.Add(elem_misPkg);
                     }
@@ -807,7 +801,7 @@ namespace Robotics.AirRobotController.Proxy
                     else
                     {
                         writer.Write((byte)1);
-                        ((IDssSerializable)this._misPkg[i]).Serialize(writer);
+                        this._misPkg[i].Serialize(writer);
             
                     }
             
@@ -831,11 +825,11 @@ namespace Robotics.AirRobotController.Proxy
                 target._misPkg = new List<MisStatus  >(count_misPkg);
                 for (int i = 0; i < count_misPkg; i++)
                 {
-                    target._misPkg.Add((MisStatus )null);
+                    target._misPkg.Add(null);
                     byte null_ref_misPkg = reader.ReadByte();
                     if (null_ref_misPkg != 0)
                     {
-                        target._misPkg[i] = (MisStatus)((IDssSerializable)new MisStatus ()).Deserialize(reader);
+                        target._misPkg[i] = (MisStatus)new MisStatus ().Deserialize(reader);
             
                     }
             
@@ -932,7 +926,7 @@ namespace Robotics.AirRobotController.Proxy
                         if (this._Link[i] != null)
                         {
                             elem_Link = new LinkProperty ();
-                            ((IDssSerializable)this._Link[i]).CopyTo((IDssSerializable)elem_Link);
+                            this._Link[i].CopyTo(elem_Link);
                         }
                         list_Link.Add(elem_Link);
                     }
@@ -991,7 +985,7 @@ namespace Robotics.AirRobotController.Proxy
                     else
                     {
                         writer.Write((byte)1);
-                        ((IDssSerializable)this._Link[i]).Serialize(writer);
+                        this._Link[i].Serialize(writer);
             
                     }
             
@@ -1023,11 +1017,11 @@ namespace Robotics.AirRobotController.Proxy
                 target._Link = new List<LinkProperty  >(count_Link);
                 for (int i = 0; i < count_Link; i++)
                 {
-                    target._Link.Add((LinkProperty )null);
+                    target._Link.Add(null);
                     byte null_ref_Link = reader.ReadByte();
                     if (null_ref_Link != 0)
                     {
-                        target._Link[i] = (LinkProperty)((IDssSerializable)new LinkProperty ()).Deserialize(reader);
+                        target._Link[i] = (LinkProperty)new LinkProperty ().Deserialize(reader);
             
                     }
             
@@ -1589,9 +1583,7 @@ namespace Robotics.AirRobotController.Proxy
         /// <returns></returns>
         public virtual object Deserialize(System.IO.BinaryReader reader)
         {
-            GetPosesCMDRequest target = this;
-            
-            return target;
+            return this;
         }
         #endregion
 

@@ -1,6 +1,5 @@
 namespace Robotics.AirRobotController.Proxy
 {
-    using A = Robotics.AirRobotController;
     using Microsoft.Dss.ServiceModel.Dssp;
     using System;
     using System.Collections.Generic;

@@ -79,17 +79,17 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy
 		{
 		}
 
-        #region Other service methods not requiring immediate convertion to Code-generation templates
+        #region IDssSerializable
 
         /// <summary>
         /// Get a shallow copy of this instance
         /// </summary>
         public virtual void CopyTo(IDssSerializable target)
         {
-            RoboCupGUIState tt = (RoboCupGUIState)target;
-            tt._TimeStamp = _TimeStamp;
-            tt._xPos = _xPos;
-            tt._yPos = _yPos;
+            RoboCupGUIState typedTarget = (RoboCupGUIState)target;
+            typedTarget._TimeStamp = _TimeStamp;
+            typedTarget._xPos = _xPos;
+            typedTarget._yPos = _yPos;
         }
 
         /// <summary>
@@ -97,9 +97,9 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy
         /// </summary>
         public virtual object Clone()
         {
-            RoboCupGUIState tt = new RoboCupGUIState();
-            CopyTo(tt);
-            return tt;
+            RoboCupGUIState target = new RoboCupGUIState();
+            CopyTo(target);
+            return target;
         }
         
         /// <summary>
@@ -184,18 +184,18 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy
 		{
 		}
 
-        #region Other service methods not requiring immediate convertion to Code-generation templates
+        #region IDssSerializable
 
         /// <summary>
         /// Get a shallow copy of this instance
         /// </summary>
         public virtual void CopyTo(IDssSerializable target)
         {
-            ConnectCMDRequest tt = (ConnectCMDRequest)target;
-            tt._IP = _IP;
-            tt._gameBotPort = _gameBotPort;
-            tt._imgSvrPort = _imgSvrPort;
-            tt._wssPort = _wssPort;
+            ConnectCMDRequest typedTarget = (ConnectCMDRequest)target;
+            typedTarget._IP = _IP;
+            typedTarget._gameBotPort = _gameBotPort;
+            typedTarget._imgSvrPort = _imgSvrPort;
+            typedTarget._wssPort = _wssPort;
         }
 
         /// <summary>
@@ -203,9 +203,9 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy
         /// </summary>
         public virtual object Clone()
         {
-            ConnectCMDRequest tt = new ConnectCMDRequest();
-            CopyTo(tt);
-            return tt;
+            ConnectCMDRequest target = new ConnectCMDRequest();
+            CopyTo(target);
+            return target;
         }
         
         /// <summary>
@@ -259,14 +259,14 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy
 		{
 		}
 
-        #region Other service methods not requiring immediate convertion to Code-generation templates
+        #region IDssSerializable
 
         /// <summary>
         /// Get a shallow copy of this instance
         /// </summary>
         public virtual void CopyTo(IDssSerializable target)
         {
-            DisconnectCMDRequest tt = (DisconnectCMDRequest)target;
+            DisconnectCMDRequest typedTarget = (DisconnectCMDRequest)target;
         }
 
         /// <summary>
@@ -274,9 +274,9 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy
         /// </summary>
         public virtual object Clone()
         {
-            DisconnectCMDRequest tt = new DisconnectCMDRequest();
-            CopyTo(tt);
-            return tt;
+            DisconnectCMDRequest target = new DisconnectCMDRequest();
+            CopyTo(target);
+            return target;
         }
         
         /// <summary>
@@ -311,14 +311,14 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy
 		{
 		}
 
-        #region Other service methods not requiring immediate convertion to Code-generation templates
+        #region IDssSerializable
 
         /// <summary>
         /// Get a shallow copy of this instance
         /// </summary>
         public virtual void CopyTo(IDssSerializable target)
         {
-            GetPosesCMDRequest tt = (GetPosesCMDRequest)target;
+            GetPosesCMDRequest typedTarget = (GetPosesCMDRequest)target;
         }
 
         /// <summary>
@@ -326,9 +326,9 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy
         /// </summary>
         public virtual object Clone()
         {
-            GetPosesCMDRequest tt = new GetPosesCMDRequest();
-            CopyTo(tt);
-            return tt;
+            GetPosesCMDRequest target = new GetPosesCMDRequest();
+            CopyTo(target);
+            return target;
         }
         
         /// <summary>
@@ -407,18 +407,18 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy
 		{
 		}
 
-        #region Other service methods not requiring immediate convertion to Code-generation templates
+        #region IDssSerializable
 
         /// <summary>
         /// Get a shallow copy of this instance
         /// </summary>
         public virtual void CopyTo(IDssSerializable target)
         {
-            InitCMDRequest tt = (InitCMDRequest)target;
-            tt._Robot = _Robot;
-            tt._Name = _Name;
-            tt._Location = _Location;
-            tt._Rotation = _Rotation;
+            InitCMDRequest typedTarget = (InitCMDRequest)target;
+            typedTarget._Robot = _Robot;
+            typedTarget._Name = _Name;
+            typedTarget._Location = _Location;
+            typedTarget._Rotation = _Rotation;
         }
 
         /// <summary>
@@ -426,9 +426,9 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy
         /// </summary>
         public virtual object Clone()
         {
-            InitCMDRequest tt = new InitCMDRequest();
-            CopyTo(tt);
-            return tt;
+            InitCMDRequest target = new InitCMDRequest();
+            CopyTo(target);
+            return target;
         }
         
         /// <summary>
@@ -523,19 +523,19 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy
 		{
 		}
 
-        #region Other service methods not requiring immediate convertion to Code-generation templates
+        #region IDssSerializable
 
         /// <summary>
         /// Get a shallow copy of this instance
         /// </summary>
         public virtual void CopyTo(IDssSerializable target)
         {
-            WaypointCMDRequest tt = (WaypointCMDRequest)target;
+            WaypointCMDRequest typedTarget = (WaypointCMDRequest)target;
             if (_GPS != null)
             {
-                RoboCupGUIState copyVar__GPS = new RoboCupGUIState();
-                ((IDssSerializable)_GPS).CopyTo((IDssSerializable)copyVar__GPS);
-                tt._GPS = copyVar__GPS;
+                RoboCupGUIState gpsCopy = new RoboCupGUIState();
+                _GPS.CopyTo(gpsCopy);
+                typedTarget._GPS = gpsCopy;
             }
         }
 
@@ -544,9 +544,9 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy
         /// </summary>
         public virtual object Clone()
         {
-            WaypointCMDRequest tt = new WaypointCMDRequest();
-            CopyTo(tt);
-            return tt;
+            WaypointCMDRequest target = new WaypointCMDRequest();
+            CopyTo(target);
+            return target;
         }
         
         /// <summary>
@@ -561,7 +561,7 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy
             else
             {
                 writer.Write((byte)1);
-                ((IDssSerializable)_GPS).Serialize(writer);
+                _GPS.Serialize(writer);
             }
         }
 
@@ -572,7 +572,7 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy
         {
             if (0 != reader.ReadByte())
             {
-                _GPS = (RoboCupGUIState)((IDssSerializable)new RoboCupGUIState()).Deserialize(reader);
+                _GPS = (RoboCupGUIState)new RoboCupGUIState().Deserialize(reader);
             }
             return this;
         }
@@ -594,14 +594,14 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy
 		{
 		}
 
-        #region Other service methods not requiring immediate convertion to Code-generation templates
+        #region IDssSerializable
 
         /// <summary>
         /// Get a shallow copy of this instance
         /// </summary>
         public virtual void CopyTo(IDssSerializable target)
         {
-            ConnectedMSGRequest tt = (ConnectedMSGRequest)target;
+            ConnectedMSGRequest typedTarget = (ConnectedMSGRequest)target;
         }
 
         /// <summary>
@@ -609,9 +609,9 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy
         /// </summary>
         public virtual object Clone()
         {
-            ConnectedMSGRequest tt = new ConnectedMSGRequest();
-            CopyTo(tt);
-            return tt;
+            ConnectedMSGRequest target = new ConnectedMSGRequest();
+            CopyTo(target);
+            return target;
         }
         
         /// <summary>
@@ -655,30 +655,29 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy
 		{
 		}
 
-        #region Other service methods not requiring immediate convertion to Code-generation templates
+        #region IDssSerializable
 
         /// <summary>
         /// Get a shallow copy of this instance
         /// </summary>
         public virtual void CopyTo(IDssSerializable target)
         {
-            StartPosesMSGRequest tt = (StartPosesMSGRequest)target;
+            StartPosesMSGRequest typedTarget = (StartPosesMSGRequest)target;
             if (_startPoses != null)
             {
-                int __count4 = _startPoses.Count;
-                List<StartPoses> copyVar__startPoses = new List<StartPoses>(__count4);
-                for (int __i3 = 0; __i3 < __count4; ++__i3)
+                int count = _startPoses.Count;
+                List<StartPoses> newList = new List<StartPoses>(count);
+                for (int i = 0; i < count; ++i)
                 {
-                    StartPoses __copyVar3 = null;
-                    if (_startPoses[__i3] != null)
+                    StartPoses itemCopy = null;
+                    if (_startPoses[i] != null)
                     {
-                        StartPoses mycopy = new StartPoses();
-                        ((IDssSerializable)_startPoses[__i3]).CopyTo((IDssSerializable)mycopy);
-                        __copyVar3 = mycopy;
+                        itemCopy = new StartPoses();
+                        _startPoses[i].CopyTo(itemCopy);
                     }
-                    copyVar__startPoses.Add(__copyVar3);
+                    newList.Add(itemCopy);
                 }
-                tt._startPoses = copyVar__startPoses;
+                typedTarget._startPoses = newList;
             }
         }
 
@@ -687,9 +686,9 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy
         /// </summary>
         public virtual object Clone()
         {
-            StartPosesMSGRequest tt = new StartPosesMSGRequest();
-            CopyTo(tt);
-            return tt;
+            StartPosesMSGRequest target = new StartPosesMSGRequest();
+            CopyTo(target);
+            return target;
         }
         
         /// <summary>
@@ -705,16 +704,16 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy
             {
                 writer.Write((byte)1);
                 writer.Write(_startPoses.Count);
-                for (int __i5 = 0; __i5 < _startPoses.Count; ++__i5)
+                for (int i = 0; i < _startPoses.Count; ++i)
                 {
-                    if (_startPoses[__i5] == null)
+                    if (_startPoses[i] == null)
                     {
                         writer.Write((byte)0);
                     }
                     else
                     {
                         writer.Write((byte)1);
-                        ((IDssSerializable)_startPoses[__i5]).Serialize(writer);
+                        _startPoses[i].Serialize(writer);
                     }
                 }
             }
@@ -727,14 +726,14 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy
         {
             if (0 != reader.ReadByte())
             {
-                int __count4 = reader.ReadInt32();
-                _startPoses = new List<StartPoses>(__count4);
-                for (int __i6 = 0; __i6 < __count4; ++__i6)
+                int count = reader.ReadInt32();
+                _startPoses = new List<StartPoses>(count);
+                for (int i = 0; i < count; ++i)
                 {
                     _startPoses.Add(null);
                     if (0 != reader.ReadByte())
                     {
-                        _startPoses[__i6] = (StartPoses)((IDssSerializable)new StartPoses()).Deserialize(reader);
+                        _startPoses[i] = (StartPoses)new StartPoses().Deserialize(reader);
                     }
                 }
             }
@@ -814,21 +813,21 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy
 		{
 		}
 
-        #region Other service methods not requiring immediate convertion to Code-generation templates
+        #region IDssSerializable
 
         /// <summary>
         /// Get a shallow copy of this instance
         /// </summary>
         public virtual void CopyTo(IDssSerializable target)
         {
-            StartPoses tt = (StartPoses)target;
-            tt._Name = _Name;
-            tt._xPos = _xPos;
-            tt._yPos = _yPos;
-            tt._zPos = _zPos;
-            tt._xRot = _xRot;
-            tt._yRot = _yRot;
-            tt._zRot = _zRot;
+            StartPoses typedTarget = (StartPoses)target;
+            typedTarget._Name = _Name;
+            typedTarget._xPos = _xPos;
+            typedTarget._yPos = _yPos;
+            typedTarget._zPos = _zPos;
+            typedTarget._xRot = _xRot;
+            typedTarget._yRot = _yRot;
+            typedTarget._zRot = _zRot;
         }
 
         /// <summary>
@@ -836,9 +835,9 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy
         /// </summary>
         public virtual object Clone()
         {
-            StartPoses tt = new StartPoses();
-            CopyTo(tt);
-            return tt;
+            StartPoses target = new StartPoses();
+            CopyTo(target);
+            return target;
         }
         
         /// <summary>
@@ -899,14 +898,14 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy
 		{
 		}
 
-        #region Other service methods not requiring immediate convertion to Code-generation templates
+        #region IDssSerializable
 
         /// <summary>
         /// Get a shallow copy of this instance
         /// </summary>
         public virtual void CopyTo(IDssSerializable target)
         {
-            InitializedMSGRequest tt = (InitializedMSGRequest)target;
+            InitializedMSGRequest typedTarget = (InitializedMSGRequest)target;
         }
 
         /// <summary>
@@ -914,9 +913,9 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy
         /// </summary>
         public virtual object Clone()
         {
-            InitializedMSGRequest tt = new InitializedMSGRequest();
-            CopyTo(tt);
-            return tt;
+            InitializedMSGRequest target = new InitializedMSGRequest();
+            CopyTo(target);
+            return target;
         }
         
         /// <summary>
@@ -960,19 +959,19 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy
 		{
 		}
 
-        #region Other service methods not requiring immediate convertion to Code-generation templates
+        #region IDssSerializable
 
         /// <summary>
         /// Get a shallow copy of this instance
         /// </summary>
         public virtual void CopyTo(IDssSerializable target)
         {
-            StaMSGRequest tt = (StaMSGRequest)target;
+            StaMSGRequest typedTarget = (StaMSGRequest)target;
             if (_botStatus != null)
             {
-                BotStatus copyVar__botStatus = new BotStatus();
-                ((IDssSerializable)_botStatus).CopyTo((IDssSerializable)copyVar__botStatus);
-                tt._botStatus = copyVar__botStatus;
+                BotStatus botStatusCopy = new BotStatus();
+                _botStatus.CopyTo(botStatusCopy);
+                typedTarget._botStatus = botStatusCopy;
             }
         }
 
@@ -981,9 +980,9 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy
         /// </summary>
         public virtual object Clone()
         {
-            StaMSGRequest tt = new StaMSGRequest();
-            CopyTo(tt);
-            return tt;
+            StaMSGRequest target = new StaMSGRequest();
+            CopyTo(target);
+            return target;
         }
         
         /// <summary>
@@ -998,7 +997,7 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy
             else
             {
                 writer.Write((byte)1);
-                ((IDssSerializable)_botStatus).Serialize(writer);
+                _botStatus.Serialize(writer);
             }
         }
 
@@ -1009,7 +1008,7 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy
         {
             if (0 != reader.ReadByte())
             {
-                _botStatus = (BotStatus)((IDssSerializable)new BotStatus()).Deserialize(reader);
+                _botStatus = (BotStatus)new BotStatus().Deserialize(reader);
             }
             return this;
         }
@@ -1079,20 +1078,20 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy
 		{
 		}
 
-        #region Other service methods not requiring immediate convertion to Code-generation templates
+        #region IDssSerializable
 
         /// <summary>
         /// Get a shallow copy of this instance
         /// </summary>
         public virtual void CopyTo(IDssSerializable target)
         {
-            BotStatus tt = (BotStatus)target;
-            tt._Type = _Type;
-            tt._TimeStamp = _TimeStamp;
-            tt._LightOn = _LightOn;
-            tt._LightIntensity = _LightIntensity;
-            tt._Battery = _Battery;
-            tt._ViewNum = _ViewNum;
+            BotStatus typedTarget = (BotStatus)target;
+            typedTarget._Type = _Type;
+            typedTarget._TimeStamp = _TimeStamp;
+            typedTarget._LightOn = _LightOn;
+            typedTarget._LightIntensity = _LightIntensity;
+            typedTarget._Battery = _Battery;
+            typedTarget._ViewNum = _ViewNum;
         }
 
         /// <summary>
@@ -1100,9 +1099,9 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy
         /// </summary>
         public virtual object Clone()
         {
-            BotStatus tt = new BotStatus();
-            CopyTo(tt);
-            return tt;
+            BotStatus target = new BotStatus();
+            CopyTo(target);
+            return target;
         }
         
         /// <summary>
@@ -1170,19 +1169,19 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy
 		{
 		}
 
-        #region Other service methods not requiring immediate convertion to Code-generation templates
+        #region IDssSerializable
 
         /// <summary>
         /// Get a shallow copy of this instance
         /// </summary>
         public virtual void CopyTo(IDssSerializable target)
         {
-            GPSMSGRequest tt = (GPSMSGRequest)target;
+            GPSMSGRequest typedTarget = (GPSMSGRequest)target;
             if (_gps != null)
             {
-                GPS copyVar__gps = new GPS();
-                ((IDssSerializable)_gps).CopyTo((IDssSerializable)copyVar__gps);
-                tt._gps = copyVar__gps;
+                GPS gpsCopy = new GPS();
+                _gps.CopyTo(gpsCopy);
+                typedTarget._gps = gpsCopy;
             }
         }
 
@@ -1191,9 +1190,9 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy
         /// </summary>
         public virtual object Clone()
         {
-            GPSMSGRequest tt = new GPSMSGRequest();
-            CopyTo(tt);
-            return tt;
+            GPSMSGRequest target = new GPSMSGRequest();
+            CopyTo(target);
+            return target;
         }
         
         /// <summary>
@@ -1208,7 +1207,7 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy
             else
             {
                 writer.Write((byte)1);
-                ((IDssSerializable)_gps).Serialize(writer);
+                _gps.Serialize(writer);
             }
         }
 
@@ -1219,7 +1218,7 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy
         {
             if (0 != reader.ReadByte())
             {
-                _gps = (GPS)((IDssSerializable)new GPS()).Deserialize(reader);
+                _gps = (GPS)new GPS().Deserialize(reader);
             }
             return this;
         }
@@ -1321,24 +1320,24 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy
 		{
 		}
 
-        #region Other service methods not requiring immediate convertion to Code-generation templates
+        #region IDssSerializable
 
         /// <summary>
         /// Get a shallow copy of this instance
         /// </summary>
         public virtual void CopyTo(IDssSerializable target)
         {
-            GPS tt = (GPS)target;
-            tt._TimeStamp = _TimeStamp;
-            tt._Name = _Name;
-            tt._LatitudeDegrees = _LatitudeDegrees;
-            tt._LatitudeMinutes = _LatitudeMinutes;
-            tt._LatitudeCardinal = _LatitudeCardinal;
-            tt._LongitudeDegrees = _LongitudeDegrees;
-            tt._LongitudeMinutes = _LongitudeMinutes;
-            tt._LongitudeCardinal = _LongitudeCardinal;
-            tt._Fix = _Fix;
-            tt._Satellites = _Satellites;
+            GPS typedTarget = (GPS)target;
+            typedTarget._TimeStamp = _TimeStamp;
+            typedTarget._Name = _Name;
+            typedTarget._LatitudeDegrees = _LatitudeDegrees;
+            typedTarget._LatitudeMinutes = _LatitudeMinutes;
+            typedTarget._LatitudeCardinal = _LatitudeCardinal;
+            typedTarget._LongitudeDegrees = _LongitudeDegrees;
+            typedTarget._LongitudeMinutes = _LongitudeMinutes;
+            typedTarget._LongitudeCardinal = _LongitudeCardinal;
+            typedTarget._Fix = _Fix;
+            typedTarget._Satellites = _Satellites;
         }
 
         /// <summary>
@@ -1346,9 +1345,9 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy
         /// </summary>
         public virtual object Clone()
         {
-            GPS tt = new GPS();
-            CopyTo(tt);
-            return tt;
+            GPS target = new GPS();
+            CopyTo(target);
+            return target;
         }
         
         /// <summary>

@@ -610,9 +610,8 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy {
                 for (int i = 0; (i < count); i = (i + 1)) {
                     LinkProperty itemCopy = null;
                     if ((this._Link[i] != null)) {
-                        LinkProperty item = new LinkProperty();
-                        ((global::Microsoft.Dss.Core.IDssSerializable)(this._Link[i])).CopyTo(((global::Microsoft.Dss.Core.IDssSerializable)(item)));
-                        itemCopy = item;
+                        itemCopy = new LinkProperty();
+                        this._Link[i].CopyTo(itemCopy);
                     }
                     newList.Add(itemCopy);
                 }
@@ -653,7 +652,7 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy {
                     }
                     else {
                         writer.Write(((byte)(1)));
-                        ((global::Microsoft.Dss.Core.IDssSerializable)(this._Link[i])).Serialize(writer);
+                        this._Link[i].Serialize(writer);
                     }
                 }
             }
@@ -674,9 +673,9 @@ namespace Microsoft.Robotics.Services.RoboCupGUI.Proxy {
                 this._Link = new global::System.Collections.Generic.List<LinkProperty>(LinkCount);
                 for (int i = 0; (i < LinkCount); i = (i + 1)) {
                     this._Link.Add(null);
-                    byte itemFlag1 = reader.ReadByte();
-                    if ((itemFlag1 != 0)) {
-                        this._Link[i] = ((LinkProperty)(((global::Microsoft.Dss.Core.IDssSerializable)(new LinkProperty())).Deserialize(reader)));
+                    byte itemFlag = reader.ReadByte();
+                    if ((itemFlag != 0)) {
+                        this._Link[i] = ((LinkProperty)(new LinkProperty().Deserialize(reader)));
                     }
                 }
             }
