@@ -14,25 +14,25 @@ namespace Dss.Transforms.TransformAirRobotController {
             Register();
         }
         
-        private static Robotics.AirRobotController.Proxy.AirRobotControllerState _cachedInstance0 = new Robotics.AirRobotController.Proxy.AirRobotControllerState();
+        private static Robotics.AirRobotController.Proxy.AirRobotControllerState _cachedProxyState = new Robotics.AirRobotController.Proxy.AirRobotControllerState();
         
-        private static Robotics.AirRobotController.AirRobotControllerState _cachedInstance = new Robotics.AirRobotController.AirRobotControllerState();
+        private static Robotics.AirRobotController.AirRobotControllerState _cachedState = new Robotics.AirRobotController.AirRobotControllerState();
         
-        private static Robotics.AirRobotController.Proxy.ConnectedMSGRequest _cachedInstance2 = new Robotics.AirRobotController.Proxy.ConnectedMSGRequest();
+        private static Robotics.AirRobotController.Proxy.ConnectedMSGRequest _cachedProxyConnectedMSGRequest = new Robotics.AirRobotController.Proxy.ConnectedMSGRequest();
         
-        private static Robotics.AirRobotController.ConnectedMSGRequest _cachedInstance1 = new Robotics.AirRobotController.ConnectedMSGRequest();
+        private static Robotics.AirRobotController.ConnectedMSGRequest _cachedConnectedMSGRequest = new Robotics.AirRobotController.ConnectedMSGRequest();
         
-        private static Robotics.AirRobotController.Proxy.DisconnectedMSGRequest _cachedInstance4 = new Robotics.AirRobotController.Proxy.DisconnectedMSGRequest();
+        private static Robotics.AirRobotController.Proxy.DisconnectedMSGRequest _cachedProxyDisconnectedMSGRequest = new Robotics.AirRobotController.Proxy.DisconnectedMSGRequest();
         
-        private static Robotics.AirRobotController.DisconnectedMSGRequest _cachedInstance3 = new Robotics.AirRobotController.DisconnectedMSGRequest();
+        private static Robotics.AirRobotController.DisconnectedMSGRequest _cachedDisconnectedMSGRequest = new Robotics.AirRobotController.DisconnectedMSGRequest();
         
-        private static Robotics.AirRobotController.Proxy.GetPosesCMDRequest _cachedInstance6 = new Robotics.AirRobotController.Proxy.GetPosesCMDRequest();
+        private static Robotics.AirRobotController.Proxy.GetPosesCMDRequest _cachedProxyGetPosesCMDRequest = new Robotics.AirRobotController.Proxy.GetPosesCMDRequest();
         
-        private static Robotics.AirRobotController.GetPosesCMDRequest _cachedInstance5 = new Robotics.AirRobotController.GetPosesCMDRequest();
+        private static Robotics.AirRobotController.GetPosesCMDRequest _cachedGetPosesCMDRequest = new Robotics.AirRobotController.GetPosesCMDRequest();
         
-        private static Robotics.AirRobotController.Proxy.ImgSvrOKCMDRequest _cachedInstance8 = new Robotics.AirRobotController.Proxy.ImgSvrOKCMDRequest();
+        private static Robotics.AirRobotController.Proxy.ImgSvrOKCMDRequest _cachedProxyImgSvrOKCMDRequest = new Robotics.AirRobotController.Proxy.ImgSvrOKCMDRequest();
         
-        private static Robotics.AirRobotController.ImgSvrOKCMDRequest _cachedInstance7 = new Robotics.AirRobotController.ImgSvrOKCMDRequest();
+        private static Robotics.AirRobotController.ImgSvrOKCMDRequest _cachedImgSvrOKCMDRequest = new Robotics.AirRobotController.ImgSvrOKCMDRequest();
         
         public static void Register() {
             TransformBase.AddProxyTransform(typeof(Robotics.AirRobotController.Proxy.AirRobotControllerState), new Transform(Robotics_AirRobotController_Proxy_AirRobotControllerState_TO_Robotics_AirRobotController_AirRobotControllerState));
@@ -82,27 +82,27 @@ namespace Dss.Transforms.TransformAirRobotController {
         }
         
         public static object Robotics_AirRobotController_Proxy_AirRobotControllerState_TO_Robotics_AirRobotController_AirRobotControllerState(object transformFrom) {
-            return _cachedInstance;
+            return _cachedState;
         }
         
         public static object Robotics_AirRobotController_AirRobotControllerState_TO_Robotics_AirRobotController_Proxy_AirRobotControllerState(object transformFrom) {
-            return _cachedInstance0;
+            return _cachedProxyState;
         }
         
         public static object Robotics_AirRobotController_Proxy_ConnectedMSGRequest_TO_Robotics_AirRobotController_ConnectedMSGRequest(object transformFrom) {
-            return _cachedInstance1;
+            return _cachedConnectedMSGRequest;
         }
         
         public static object Robotics_AirRobotController_ConnectedMSGRequest_TO_Robotics_AirRobotController_Proxy_ConnectedMSGRequest(object transformFrom) {
-            return _cachedInstance2;
+            return _cachedProxyConnectedMSGRequest;
         }
         
         public static object Robotics_AirRobotController_Proxy_DisconnectedMSGRequest_TO_Robotics_AirRobotController_DisconnectedMSGRequest(object transformFrom) {
-            return _cachedInstance3;
+            return _cachedDisconnectedMSGRequest;
         }
         
         public static object Robotics_AirRobotController_DisconnectedMSGRequest_TO_Robotics_AirRobotController_Proxy_DisconnectedMSGRequest(object transformFrom) {
-            return _cachedInstance4;
+            return _cachedProxyDisconnectedMSGRequest;
         }
         
         public static object Robotics_AirRobotController_Proxy_StartPosesMSGRequest_TO_Robotics_AirRobotController_StartPosesMSGRequest(object transformFrom) {
@@ -121,10 +121,10 @@ namespace Dss.Transforms.TransformAirRobotController {
                     }
                     listForstartPoses.Add(arrayItem);
                 }
-                transformTo.startPoses = (System.Collections.Generic.List<Robotics.AirRobotController.StartPoses>)(listForstartPoses);
+                transformTo.startPoses = listForstartPoses;
             }
             else {
-                transformTo.startPoses = (System.Collections.Generic.List<Robotics.AirRobotController.StartPoses>)(null);
+                transformTo.startPoses = null;
             }
             return transformTo;
         }
@@ -144,7 +144,7 @@ namespace Dss.Transforms.TransformAirRobotController {
                     }
                     listForstartPoses.Add(arrayItem);
                 }
-                transformTo.startPoses = (System.Collections.Generic.List<Robotics.AirRobotController.Proxy.StartPoses>)(listForstartPoses);
+                transformTo.startPoses = listForstartPoses;
             }
             return transformTo;
         }
@@ -152,40 +152,40 @@ namespace Dss.Transforms.TransformAirRobotController {
         public static object Robotics_AirRobotController_Proxy_StartPoses_TO_Robotics_AirRobotController_StartPoses(object transformFrom) {
             Robotics.AirRobotController.StartPoses transformTo = new Robotics.AirRobotController.StartPoses();
             Robotics.AirRobotController.Proxy.StartPoses transformedSource = ((Robotics.AirRobotController.Proxy.StartPoses)(transformFrom));
-            transformTo.Name = (string)(transformedSource.Name);
-            transformTo.xPos = (float)(transformedSource.xPos);
-            transformTo.yPos = (float)(transformedSource.yPos);
-            transformTo.zPos = (float)(transformedSource.zPos);
-            transformTo.xRot = (float)(transformedSource.xRot);
-            transformTo.yRot = (float)(transformedSource.yRot);
-            transformTo.zRot = (float)(transformedSource.zRot);
+            transformTo.Name = transformedSource.Name;
+            transformTo.xPos = transformedSource.xPos;
+            transformTo.yPos = transformedSource.yPos;
+            transformTo.zPos = transformedSource.zPos;
+            transformTo.xRot = transformedSource.xRot;
+            transformTo.yRot = transformedSource.yRot;
+            transformTo.zRot = transformedSource.zRot;
             return transformTo;
         }
         
         public static object Robotics_AirRobotController_StartPoses_TO_Robotics_AirRobotController_Proxy_StartPoses(object transformFrom) {
             Robotics.AirRobotController.Proxy.StartPoses transformTo = new Robotics.AirRobotController.Proxy.StartPoses();
             Robotics.AirRobotController.StartPoses transformedSource = ((Robotics.AirRobotController.StartPoses)(transformFrom));
-            transformTo.Name = (string)(transformedSource.Name);
-            transformTo.xPos = (float)(transformedSource.xPos);
-            transformTo.yPos = (float)(transformedSource.yPos);
-            transformTo.zPos = (float)(transformedSource.zPos);
-            transformTo.xRot = (float)(transformedSource.xRot);
-            transformTo.yRot = (float)(transformedSource.yRot);
-            transformTo.zRot = (float)(transformedSource.zRot);
+            transformTo.Name = transformedSource.Name;
+            transformTo.xPos = transformedSource.xPos;
+            transformTo.yPos = transformedSource.yPos;
+            transformTo.zPos = transformedSource.zPos;
+            transformTo.xRot = transformedSource.xRot;
+            transformTo.yRot = transformedSource.yRot;
+            transformTo.zRot = transformedSource.zRot;
             return transformTo;
         }
         
         public static object Robotics_AirRobotController_Proxy_InitializedMSGRequest_TO_Robotics_AirRobotController_InitializedMSGRequest(object transformFrom) {
             Robotics.AirRobotController.InitializedMSGRequest transformTo = new Robotics.AirRobotController.InitializedMSGRequest();
             Robotics.AirRobotController.Proxy.InitializedMSGRequest transformedSource = ((Robotics.AirRobotController.Proxy.InitializedMSGRequest)(transformFrom));
-            transformTo.Robot = (string)(transformedSource.Robot);
+            transformTo.Robot = transformedSource.Robot;
             return transformTo;
         }
         
         public static object Robotics_AirRobotController_InitializedMSGRequest_TO_Robotics_AirRobotController_Proxy_InitializedMSGRequest(object transformFrom) {
             Robotics.AirRobotController.Proxy.InitializedMSGRequest transformTo = new Robotics.AirRobotController.Proxy.InitializedMSGRequest();
             Robotics.AirRobotController.InitializedMSGRequest transformedSource = ((Robotics.AirRobotController.InitializedMSGRequest)(transformFrom));
-            transformTo.Robot = (string)(transformedSource.Robot);
+            transformTo.Robot = transformedSource.Robot;
             return transformTo;
         }
         
@@ -205,10 +205,10 @@ namespace Dss.Transforms.TransformAirRobotController {
                     }
                     listFormisPkg.Add(arrayItem);
                 }
-                transformTo.misPkg = (System.Collections.Generic.List<Robotics.AirRobotController.MisStatus>)(listFormisPkg);
+                transformTo.misPkg = listFormisPkg;
             }
             else {
-                transformTo.misPkg = (System.Collections.Generic.List<Robotics.AirRobotController.MisStatus>)(null);
+                transformTo.misPkg = null;
             }
             return transformTo;
         }
@@ -228,7 +228,7 @@ namespace Dss.Transforms.TransformAirRobotController {
                     }
                     listFormisPkg.Add(arrayItem);
                 }
-                transformTo.misPkg = (System.Collections.Generic.List<Robotics.AirRobotController.Proxy.MisStatus>)(listFormisPkg);
+                transformTo.misPkg = listFormisPkg;
             }
             return transformTo;
         }
@@ -236,8 +236,8 @@ namespace Dss.Transforms.TransformAirRobotController {
         public static object Robotics_AirRobotController_Proxy_MisStatus_TO_Robotics_AirRobotController_MisStatus(object transformFrom) {
             Robotics.AirRobotController.MisStatus transformTo = new Robotics.AirRobotController.MisStatus();
             Robotics.AirRobotController.Proxy.MisStatus transformedSource = ((Robotics.AirRobotController.Proxy.MisStatus)(transformFrom));
-            transformTo.Name = (string)(transformedSource.Name);
-            transformTo.TimeStamp = (float)(transformedSource.TimeStamp);
+            transformTo.Name = transformedSource.Name;
+            transformTo.TimeStamp = transformedSource.TimeStamp;
             if ((transformedSource.Link != null)) {
                 int count = transformedSource.Link.Count;
                 System.Collections.Generic.List<Robotics.AirRobotController.LinkProperty> listForLink = new System.Collections.Generic.List<Robotics.AirRobotController.LinkProperty>(count);
@@ -251,10 +251,10 @@ namespace Dss.Transforms.TransformAirRobotController {
                     }
                     listForLink.Add(arrayItem);
                 }
-                transformTo.Link = (System.Collections.Generic.List<Robotics.AirRobotController.LinkProperty>)(listForLink);
+                transformTo.Link = listForLink;
             }
             else {
-                transformTo.Link = (System.Collections.Generic.List<Robotics.AirRobotController.LinkProperty>)(null);
+                transformTo.Link = null;
             }
             return transformTo;
         }
@@ -262,8 +262,8 @@ namespace Dss.Transforms.TransformAirRobotController {
         public static object Robotics_AirRobotController_MisStatus_TO_Robotics_AirRobotController_Proxy_MisStatus(object transformFrom) {
             Robotics.AirRobotController.Proxy.MisStatus transformTo = new Robotics.AirRobotController.Proxy.MisStatus();
             Robotics.AirRobotController.MisStatus transformedSource = ((Robotics.AirRobotController.MisStatus)(transformFrom));
-            transformTo.Name = (string)(transformedSource.Name);
-            transformTo.TimeStamp = (float)(transformedSource.TimeStamp);
+            transformTo.Name = transformedSource.Name;
+            transformTo.TimeStamp = transformedSource.TimeStamp;
             System.Collections.Generic.List<Robotics.AirRobotController.LinkProperty> source = transformedSource.Link;
             if ((source != null)) {
                 int count = source.Count;
@@ -276,7 +276,7 @@ namespace Dss.Transforms.TransformAirRobotController {
                     }
                     listForLink.Add(arrayItem);
                 }
-                transformTo.Link = (System.Collections.Generic.List<Robotics.AirRobotController.Proxy.LinkProperty>)(listForLink);
+                transformTo.Link = listForLink;
             }
             return transformTo;
         }
@@ -284,32 +284,32 @@ namespace Dss.Transforms.TransformAirRobotController {
         public static object Robotics_AirRobotController_Proxy_LinkProperty_TO_Robotics_AirRobotController_LinkProperty(object transformFrom) {
             Robotics.AirRobotController.LinkProperty transformTo = new Robotics.AirRobotController.LinkProperty();
             Robotics.AirRobotController.Proxy.LinkProperty transformedSource = ((Robotics.AirRobotController.Proxy.LinkProperty)(transformFrom));
-            transformTo.ID = (int)(transformedSource.ID);
-            transformTo.Type = (string)(transformedSource.Type);
-            transformTo.MaxSpeed = (float)(transformedSource.MaxSpeed);
-            transformTo.MaxTorque = (float)(transformedSource.MaxTorque);
-            transformTo.MinRange = (float)(transformedSource.MinRange);
-            transformTo.MaxRange = (float)(transformedSource.MaxRange);
-            transformTo.CurrVal = (float)(transformedSource.CurrVal);
-            transformTo.CurrTorque = (float)(transformedSource.CurrTorque);
-            transformTo.DesiredVal = (float)(transformedSource.DesiredVal);
-            transformTo.DesiredOrder = (int)(transformedSource.DesiredOrder);
+            transformTo.ID = transformedSource.ID;
+            transformTo.Type = transformedSource.Type;
+            transformTo.MaxSpeed = transformedSource.MaxSpeed;
+            transformTo.MaxTorque = transformedSource.MaxTorque;
+            transformTo.MinRange = transformedSource.MinRange;
+            transformTo.MaxRange = transformedSource.MaxRange;
+            transformTo.CurrVal = transformedSource.CurrVal;
+            transformTo.CurrTorque = transformedSource.CurrTorque;
+            transformTo.DesiredVal = transformedSource.DesiredVal;
+            transformTo.DesiredOrder = transformedSource.DesiredOrder;
             return transformTo;
         }
         
         public static object Robotics_AirRobotController_LinkProperty_TO_Robotics_AirRobotController_Proxy_LinkProperty(object transformFrom) {
             Robotics.AirRobotController.Proxy.LinkProperty transformTo = new Robotics.AirRobotController.Proxy.LinkProperty();
             Robotics.AirRobotController.LinkProperty transformedSource = ((Robotics.AirRobotController.LinkProperty)(transformFrom));
-            transformTo.ID = (int)(transformedSource.ID);
-            transformTo.Type = (string)(transformedSource.Type);
-            transformTo.MaxSpeed = (float)(transformedSource.MaxSpeed);
-            transformTo.MaxTorque = (float)(transformedSource.MaxTorque);
-            transformTo.MinRange = (float)(transformedSource.MinRange);
-            transformTo.MaxRange = (float)(transformedSource.MaxRange);
-            transformTo.CurrVal = (float)(transformedSource.CurrVal);
-            transformTo.CurrTorque = (float)(transformedSource.CurrTorque);
-            transformTo.DesiredVal = (float)(transformedSource.DesiredVal);
-            transformTo.DesiredOrder = (int)(transformedSource.DesiredOrder);
+            transformTo.ID = transformedSource.ID;
+            transformTo.Type = transformedSource.Type;
+            transformTo.MaxSpeed = transformedSource.MaxSpeed;
+            transformTo.MaxTorque = transformedSource.MaxTorque;
+            transformTo.MinRange = transformedSource.MinRange;
+            transformTo.MaxRange = transformedSource.MaxRange;
+            transformTo.CurrVal = transformedSource.CurrVal;
+            transformTo.CurrTorque = transformedSource.CurrTorque;
+            transformTo.DesiredVal = transformedSource.DesiredVal;
+            transformTo.DesiredOrder = transformedSource.DesiredOrder;
             return transformTo;
         }
         
@@ -320,7 +320,7 @@ namespace Dss.Transforms.TransformAirRobotController {
                 transformTo.JPEG = ((System.Drawing.Image)(transformedSource.JPEG.Clone()));
             }
             else {
-                transformTo.JPEG = (System.Drawing.Image)(null);
+                transformTo.JPEG = null;
             }
             return transformTo;
         }
@@ -338,91 +338,91 @@ namespace Dss.Transforms.TransformAirRobotController {
         public static object Robotics_AirRobotController_Proxy_ConnectCMDRequest_TO_Robotics_AirRobotController_ConnectCMDRequest(object transformFrom) {
             Robotics.AirRobotController.ConnectCMDRequest transformTo = new Robotics.AirRobotController.ConnectCMDRequest();
             Robotics.AirRobotController.Proxy.ConnectCMDRequest transformedSource = ((Robotics.AirRobotController.Proxy.ConnectCMDRequest)(transformFrom));
-            transformTo.IP = (string)(transformedSource.IP);
-            transformTo.gameBotPort = (int)(transformedSource.gameBotPort);
-            transformTo.imgSvrPort = (int)(transformedSource.imgSvrPort);
+            transformTo.IP = transformedSource.IP;
+            transformTo.gameBotPort = transformedSource.gameBotPort;
+            transformTo.imgSvrPort = transformedSource.imgSvrPort;
             return transformTo;
         }
         
         public static object Robotics_AirRobotController_ConnectCMDRequest_TO_Robotics_AirRobotController_Proxy_ConnectCMDRequest(object transformFrom) {
             Robotics.AirRobotController.Proxy.ConnectCMDRequest transformTo = new Robotics.AirRobotController.Proxy.ConnectCMDRequest();
             Robotics.AirRobotController.ConnectCMDRequest transformedSource = ((Robotics.AirRobotController.ConnectCMDRequest)(transformFrom));
-            transformTo.IP = (string)(transformedSource.IP);
-            transformTo.gameBotPort = (int)(transformedSource.gameBotPort);
-            transformTo.imgSvrPort = (int)(transformedSource.imgSvrPort);
+            transformTo.IP = transformedSource.IP;
+            transformTo.gameBotPort = transformedSource.gameBotPort;
+            transformTo.imgSvrPort = transformedSource.imgSvrPort;
             return transformTo;
         }
         
         public static object Robotics_AirRobotController_Proxy_GetPosesCMDRequest_TO_Robotics_AirRobotController_GetPosesCMDRequest(object transformFrom) {
-            return _cachedInstance5;
+            return _cachedGetPosesCMDRequest;
         }
         
         public static object Robotics_AirRobotController_GetPosesCMDRequest_TO_Robotics_AirRobotController_Proxy_GetPosesCMDRequest(object transformFrom) {
-            return _cachedInstance6;
+            return _cachedProxyGetPosesCMDRequest;
         }
         
         public static object Robotics_AirRobotController_Proxy_InitCMDRequest_TO_Robotics_AirRobotController_InitCMDRequest(object transformFrom) {
             Robotics.AirRobotController.InitCMDRequest transformTo = new Robotics.AirRobotController.InitCMDRequest();
             Robotics.AirRobotController.Proxy.InitCMDRequest transformedSource = ((Robotics.AirRobotController.Proxy.InitCMDRequest)(transformFrom));
-            transformTo.Robot = (string)(transformedSource.Robot);
-            transformTo.Name = (string)(transformedSource.Name);
-            transformTo.Location = (string)(transformedSource.Location);
-            transformTo.Rotation = (string)(transformedSource.Rotation);
+            transformTo.Robot = transformedSource.Robot;
+            transformTo.Name = transformedSource.Name;
+            transformTo.Location = transformedSource.Location;
+            transformTo.Rotation = transformedSource.Rotation;
             return transformTo;
         }
         
         public static object Robotics_AirRobotController_InitCMDRequest_TO_Robotics_AirRobotController_Proxy_InitCMDRequest(object transformFrom) {
             Robotics.AirRobotController.Proxy.InitCMDRequest transformTo = new Robotics.AirRobotController.Proxy.InitCMDRequest();
             Robotics.AirRobotController.InitCMDRequest transformedSource = ((Robotics.AirRobotController.InitCMDRequest)(transformFrom));
-            transformTo.Robot = (string)(transformedSource.Robot);
-            transformTo.Name = (string)(transformedSource.Name);
-            transformTo.Location = (string)(transformedSource.Location);
-            transformTo.Rotation = (string)(transformedSource.Rotation);
+            transformTo.Robot = transformedSource.Robot;
+            transformTo.Name = transformedSource.Name;
+            transformTo.Location = transformedSource.Location;
+            transformTo.Rotation = transformedSource.Rotation;
             return transformTo;
         }
         
         public static object Robotics_AirRobotController_Proxy_GetConfCMDRequest_TO_Robotics_AirRobotController_GetConfCMDRequest(object transformFrom) {
             Robotics.AirRobotController.GetConfCMDRequest transformTo = new Robotics.AirRobotController.GetConfCMDRequest();
             Robotics.AirRobotController.Proxy.GetConfCMDRequest transformedSource = ((Robotics.AirRobotController.Proxy.GetConfCMDRequest)(transformFrom));
-            transformTo.Type = (string)(transformedSource.Type);
-            transformTo.Name = (string)(transformedSource.Name);
+            transformTo.Type = transformedSource.Type;
+            transformTo.Name = transformedSource.Name;
             return transformTo;
         }
         
         public static object Robotics_AirRobotController_GetConfCMDRequest_TO_Robotics_AirRobotController_Proxy_GetConfCMDRequest(object transformFrom) {
             Robotics.AirRobotController.Proxy.GetConfCMDRequest transformTo = new Robotics.AirRobotController.Proxy.GetConfCMDRequest();
             Robotics.AirRobotController.GetConfCMDRequest transformedSource = ((Robotics.AirRobotController.GetConfCMDRequest)(transformFrom));
-            transformTo.Type = (string)(transformedSource.Type);
-            transformTo.Name = (string)(transformedSource.Name);
+            transformTo.Type = transformedSource.Type;
+            transformTo.Name = transformedSource.Name;
             return transformTo;
         }
         
         public static object Robotics_AirRobotController_Proxy_DriveAerialCMDRequest_TO_Robotics_AirRobotController_DriveAerialCMDRequest(object transformFrom) {
             Robotics.AirRobotController.DriveAerialCMDRequest transformTo = new Robotics.AirRobotController.DriveAerialCMDRequest();
             Robotics.AirRobotController.Proxy.DriveAerialCMDRequest transformedSource = ((Robotics.AirRobotController.Proxy.DriveAerialCMDRequest)(transformFrom));
-            transformTo.AltitudeVelocity = (string)(transformedSource.AltitudeVelocity);
-            transformTo.LinearVelocity = (string)(transformedSource.LinearVelocity);
-            transformTo.LateralVelocity = (string)(transformedSource.LateralVelocity);
-            transformTo.RotationalVelocity = (string)(transformedSource.RotationalVelocity);
-            transformTo.Normalized = (bool)(transformedSource.Normalized);
+            transformTo.AltitudeVelocity = transformedSource.AltitudeVelocity;
+            transformTo.LinearVelocity = transformedSource.LinearVelocity;
+            transformTo.LateralVelocity = transformedSource.LateralVelocity;
+            transformTo.RotationalVelocity = transformedSource.RotationalVelocity;
+            transformTo.Normalized = transformedSource.Normalized;
             return transformTo;
         }
         
         public static object Robotics_AirRobotController_DriveAerialCMDRequest_TO_Robotics_AirRobotController_Proxy_DriveAerialCMDRequest(object transformFrom) {
             Robotics.AirRobotController.Proxy.DriveAerialCMDRequest transformTo = new Robotics.AirRobotController.Proxy.DriveAerialCMDRequest();
             Robotics.AirRobotController.DriveAerialCMDRequest transformedSource = ((Robotics.AirRobotController.DriveAerialCMDRequest)(transformFrom));
-            transformTo.AltitudeVelocity = (string)(transformedSource.AltitudeVelocity);
-            transformTo.LinearVelocity = (string)(transformedSource.LinearVelocity);
-            transformTo.LateralVelocity = (string)(transformedSource.LateralVelocity);
-            transformTo.RotationalVelocity = (string)(transformedSource.RotationalVelocity);
-            transformTo.Normalized = (bool)(transformedSource.Normalized);
+            transformTo.AltitudeVelocity = transformedSource.AltitudeVelocity;
+            transformTo.LinearVelocity = transformedSource.LinearVelocity;
+            transformTo.LateralVelocity = transformedSource.LateralVelocity;
+            transformTo.RotationalVelocity = transformedSource.RotationalVelocity;
+            transformTo.Normalized = transformedSource.Normalized;
             return transformTo;
         }
         
         public static object Robotics_AirRobotController_Proxy_MisPkgCMDRequest_TO_Robotics_AirRobotController_MisPkgCMDRequest(object transformFrom) {
             Robotics.AirRobotController.MisPkgCMDRequest transformTo = new Robotics.AirRobotController.MisPkgCMDRequest();
             Robotics.AirRobotController.Proxy.MisPkgCMDRequest transformedSource = ((Robotics.AirRobotController.Proxy.MisPkgCMDRequest)(transformFrom));
-            transformTo.Name = (string)(transformedSource.Name);
+            transformTo.Name = transformedSource.Name;
             if ((transformedSource.Link != null)) {
                 int count = transformedSource.Link.Count;
                 System.Collections.Generic.List<Robotics.AirRobotController.LinkProperty> listForLink = new System.Collections.Generic.List<Robotics.AirRobotController.LinkProperty>(count);
@@ -436,10 +436,10 @@ namespace Dss.Transforms.TransformAirRobotController {
                     }
                     listForLink.Add(arrayItem);
                 }
-                transformTo.Link = (System.Collections.Generic.List<Robotics.AirRobotController.LinkProperty>)(listForLink);
+                transformTo.Link = listForLink;
             }
             else {
-                transformTo.Link = (System.Collections.Generic.List<Robotics.AirRobotController.LinkProperty>)(null);
+                transformTo.Link = null;
             }
             return transformTo;
         }
@@ -447,7 +447,7 @@ namespace Dss.Transforms.TransformAirRobotController {
         public static object Robotics_AirRobotController_MisPkgCMDRequest_TO_Robotics_AirRobotController_Proxy_MisPkgCMDRequest(object transformFrom) {
             Robotics.AirRobotController.Proxy.MisPkgCMDRequest transformTo = new Robotics.AirRobotController.Proxy.MisPkgCMDRequest();
             Robotics.AirRobotController.MisPkgCMDRequest transformedSource = ((Robotics.AirRobotController.MisPkgCMDRequest)(transformFrom));
-            transformTo.Name = (string)(transformedSource.Name);
+            transformTo.Name = transformedSource.Name;
             System.Collections.Generic.List<Robotics.AirRobotController.LinkProperty> source = transformedSource.Link;
             if ((source != null)) {
                 int count = source.Count;
@@ -460,7 +460,7 @@ namespace Dss.Transforms.TransformAirRobotController {
                     }
                     listForLink.Add(arrayItem);
                 }
-                transformTo.Link = (System.Collections.Generic.List<Robotics.AirRobotController.Proxy.LinkProperty>)(listForLink);
+                transformTo.Link = listForLink;
             }
             return transformTo;
         }
@@ -468,110 +468,110 @@ namespace Dss.Transforms.TransformAirRobotController {
         public static object Robotics_AirRobotController_Proxy_ImgSvrCamCMDRequest_TO_Robotics_AirRobotController_ImgSvrCamCMDRequest(object transformFrom) {
             Robotics.AirRobotController.ImgSvrCamCMDRequest transformTo = new Robotics.AirRobotController.ImgSvrCamCMDRequest();
             Robotics.AirRobotController.Proxy.ImgSvrCamCMDRequest transformedSource = ((Robotics.AirRobotController.Proxy.ImgSvrCamCMDRequest)(transformFrom));
-            transformTo.RobotName = (string)(transformedSource.RobotName);
-            transformTo.CamName = (string)(transformedSource.CamName);
-            transformTo.IP = (string)(transformedSource.IP);
+            transformTo.RobotName = transformedSource.RobotName;
+            transformTo.CamName = transformedSource.CamName;
+            transformTo.IP = transformedSource.IP;
             return transformTo;
         }
         
         public static object Robotics_AirRobotController_ImgSvrCamCMDRequest_TO_Robotics_AirRobotController_Proxy_ImgSvrCamCMDRequest(object transformFrom) {
             Robotics.AirRobotController.Proxy.ImgSvrCamCMDRequest transformTo = new Robotics.AirRobotController.Proxy.ImgSvrCamCMDRequest();
             Robotics.AirRobotController.ImgSvrCamCMDRequest transformedSource = ((Robotics.AirRobotController.ImgSvrCamCMDRequest)(transformFrom));
-            transformTo.RobotName = (string)(transformedSource.RobotName);
-            transformTo.CamName = (string)(transformedSource.CamName);
-            transformTo.IP = (string)(transformedSource.IP);
+            transformTo.RobotName = transformedSource.RobotName;
+            transformTo.CamName = transformedSource.CamName;
+            transformTo.IP = transformedSource.IP;
             return transformTo;
         }
         
         public static object Robotics_AirRobotController_Proxy_ImgSvrOKCMDRequest_TO_Robotics_AirRobotController_ImgSvrOKCMDRequest(object transformFrom) {
-            return _cachedInstance7;
+            return _cachedImgSvrOKCMDRequest;
         }
         
         public static object Robotics_AirRobotController_ImgSvrOKCMDRequest_TO_Robotics_AirRobotController_Proxy_ImgSvrOKCMDRequest(object transformFrom) {
-            return _cachedInstance8;
+            return _cachedProxyImgSvrOKCMDRequest;
         }
         
         public static object Robotics_AirRobotController_Proxy_GPS_TO_Robotics_AirRobotController_GPS(object transformFrom) {
             Robotics.AirRobotController.GPS transformTo = new Robotics.AirRobotController.GPS();
             Robotics.AirRobotController.Proxy.GPS transformedSource = ((Robotics.AirRobotController.Proxy.GPS)(transformFrom));
-            transformTo.TimeStamp = (float)(transformedSource.TimeStamp);
-            transformTo.Name = (string)(transformedSource.Name);
-            transformTo.LatitudeDegrees = (int)(transformedSource.LatitudeDegrees);
-            transformTo.LatitudeMinutes = (float)(transformedSource.LatitudeMinutes);
-            transformTo.LatitudeCardinal = (char)(transformedSource.LatitudeCardinal);
-            transformTo.LongitudeDegrees = (int)(transformedSource.LongitudeDegrees);
-            transformTo.LongitudeMinutes = (float)(transformedSource.LongitudeMinutes);
-            transformTo.LongitudeCardinal = (char)(transformedSource.LongitudeCardinal);
-            transformTo.Fix = (int)(transformedSource.Fix);
-            transformTo.Satellites = (int)(transformedSource.Satellites);
+            transformTo.TimeStamp = transformedSource.TimeStamp;
+            transformTo.Name = transformedSource.Name;
+            transformTo.LatitudeDegrees = transformedSource.LatitudeDegrees;
+            transformTo.LatitudeMinutes = transformedSource.LatitudeMinutes;
+            transformTo.LatitudeCardinal = transformedSource.LatitudeCardinal;
+            transformTo.LongitudeDegrees = transformedSource.LongitudeDegrees;
+            transformTo.LongitudeMinutes = transformedSource.LongitudeMinutes;
+            transformTo.LongitudeCardinal = transformedSource.LongitudeCardinal;
+            transformTo.Fix = transformedSource.Fix;
+            transformTo.Satellites = transformedSource.Satellites;
             return transformTo;
         }
         
         public static object Robotics_AirRobotController_GPS_TO_Robotics_AirRobotController_Proxy_GPS(object transformFrom) {
             Robotics.AirRobotController.Proxy.GPS transformTo = new Robotics.AirRobotController.Proxy.GPS();
             Robotics.AirRobotController.GPS transformedSource = ((Robotics.AirRobotController.GPS)(transformFrom));
-            transformTo.TimeStamp = (float)(transformedSource.TimeStamp);
-            transformTo.Name = (string)(transformedSource.Name);
-            transformTo.LatitudeDegrees = (int)(transformedSource.LatitudeDegrees);
-            transformTo.LatitudeMinutes = (float)(transformedSource.LatitudeMinutes);
-            transformTo.LatitudeCardinal = (char)(transformedSource.LatitudeCardinal);
-            transformTo.LongitudeDegrees = (int)(transformedSource.LongitudeDegrees);
-            transformTo.LongitudeMinutes = (float)(transformedSource.LongitudeMinutes);
-            transformTo.LongitudeCardinal = (char)(transformedSource.LongitudeCardinal);
-            transformTo.Fix = (int)(transformedSource.Fix);
-            transformTo.Satellites = (int)(transformedSource.Satellites);
+            transformTo.TimeStamp = transformedSource.TimeStamp;
+            transformTo.Name = transformedSource.Name;
+            transformTo.LatitudeDegrees = transformedSource.LatitudeDegrees;
+            transformTo.LatitudeMinutes = transformedSource.LatitudeMinutes;
+            transformTo.LatitudeCardinal = transformedSource.LatitudeCardinal;
+            transformTo.LongitudeDegrees = transformedSource.LongitudeDegrees;
+            transformTo.LongitudeMinutes = transformedSource.LongitudeMinutes;
+            transformTo.LongitudeCardinal = transformedSource.LongitudeCardinal;
+            transformTo.Fix = transformedSource.Fix;
+            transformTo.Satellites = transformedSource.Satellites;
             return transformTo;
         }
         
         public static object Robotics_AirRobotController_Proxy_GroundTruth_TO_Robotics_AirRobotController_GroundTruth(object transformFrom) {
             Robotics.AirRobotController.GroundTruth transformTo = new Robotics.AirRobotController.GroundTruth();
             Robotics.AirRobotController.Proxy.GroundTruth transformedSource = ((Robotics.AirRobotController.Proxy.GroundTruth)(transformFrom));
-            transformTo.TimeStamp = (float)(transformedSource.TimeStamp);
-            transformTo.Name = (string)(transformedSource.Name);
-            transformTo.xPos = (float)(transformedSource.xPos);
-            transformTo.yPos = (float)(transformedSource.yPos);
-            transformTo.zPos = (float)(transformedSource.zPos);
-            transformTo.xRot = (float)(transformedSource.xRot);
-            transformTo.yRot = (float)(transformedSource.yRot);
-            transformTo.zRot = (float)(transformedSource.zRot);
+            transformTo.TimeStamp = transformedSource.TimeStamp;
+            transformTo.Name = transformedSource.Name;
+            transformTo.xPos = transformedSource.xPos;
+            transformTo.yPos = transformedSource.yPos;
+            transformTo.zPos = transformedSource.zPos;
+            transformTo.xRot = transformedSource.xRot;
+            transformTo.yRot = transformedSource.yRot;
+            transformTo.zRot = transformedSource.zRot;
             return transformTo;
         }
         
         public static object Robotics_AirRobotController_GroundTruth_TO_Robotics_AirRobotController_Proxy_GroundTruth(object transformFrom) {
             Robotics.AirRobotController.Proxy.GroundTruth transformTo = new Robotics.AirRobotController.Proxy.GroundTruth();
             Robotics.AirRobotController.GroundTruth transformedSource = ((Robotics.AirRobotController.GroundTruth)(transformFrom));
-            transformTo.TimeStamp = (float)(transformedSource.TimeStamp);
-            transformTo.Name = (string)(transformedSource.Name);
-            transformTo.xPos = (float)(transformedSource.xPos);
-            transformTo.yPos = (float)(transformedSource.yPos);
-            transformTo.zPos = (float)(transformedSource.zPos);
-            transformTo.xRot = (float)(transformedSource.xRot);
-            transformTo.yRot = (float)(transformedSource.yRot);
-            transformTo.zRot = (float)(transformedSource.zRot);
+            transformTo.TimeStamp = transformedSource.TimeStamp;
+            transformTo.Name = transformedSource.Name;
+            transformTo.xPos = transformedSource.xPos;
+            transformTo.yPos = transformedSource.yPos;
+            transformTo.zPos = transformedSource.zPos;
+            transformTo.xRot = transformedSource.xRot;
+            transformTo.yRot = transformedSource.yRot;
+            transformTo.zRot = transformedSource.zRot;
             return transformTo;
         }
         
         public static object Robotics_AirRobotController_Proxy_BotStatus_TO_Robotics_AirRobotController_BotStatus(object transformFrom) {
             Robotics.AirRobotController.BotStatus transformTo = new Robotics.AirRobotController.BotStatus();
             Robotics.AirRobotController.Proxy.BotStatus transformedSource = ((Robotics.AirRobotController.Proxy.BotStatus)(transformFrom));
-            transformTo.Type = (string)(transformedSource.Type);
-            transformTo.TimeStamp = (float)(transformedSource.TimeStamp);
-            transformTo.LightOn = (bool)(transformedSource.LightOn);
-            transformTo.LightIntensity = (float)(transformedSource.LightIntensity);
-            transformTo.Battery = (int)(transformedSource.Battery);
-            transformTo.ViewNum = (int)(transformedSource.ViewNum);
+            transformTo.Type = transformedSource.Type;
+            transformTo.TimeStamp = transformedSource.TimeStamp;
+            transformTo.LightOn = transformedSource.LightOn;
+            transformTo.LightIntensity = transformedSource.LightIntensity;
+            transformTo.Battery = transformedSource.Battery;
+            transformTo.ViewNum = transformedSource.ViewNum;
             return transformTo;
         }
         
         public static object Robotics_AirRobotController_BotStatus_TO_Robotics_AirRobotController_Proxy_BotStatus(object transformFrom) {
             Robotics.AirRobotController.Proxy.BotStatus transformTo = new Robotics.AirRobotController.Proxy.BotStatus();
             Robotics.AirRobotController.BotStatus transformedSource = ((Robotics.AirRobotController.BotStatus)(transformFrom));
-            transformTo.Type = (string)(transformedSource.Type);
-            transformTo.TimeStamp = (float)(transformedSource.TimeStamp);
-            transformTo.LightOn = (bool)(transformedSource.LightOn);
-            transformTo.LightIntensity = (float)(transformedSource.LightIntensity);
-            transformTo.Battery = (int)(transformedSource.Battery);
-            transformTo.ViewNum = (int)(transformedSource.ViewNum);
+            transformTo.Type = transformedSource.Type;
+            transformTo.TimeStamp = transformedSource.TimeStamp;
+            transformTo.LightOn = transformedSource.LightOn;
+            transformTo.LightIntensity = transformedSource.LightIntensity;
+            transformTo.Battery = transformedSource.Battery;
+            transformTo.ViewNum = transformedSource.ViewNum;
             return transformTo;
         }
         
@@ -582,7 +582,7 @@ namespace Dss.Transforms.TransformAirRobotController {
                 transformTo.gps = ((Robotics.AirRobotController.GPS)(Robotics_AirRobotController_Proxy_GPS_TO_Robotics_AirRobotController_GPS(transformedSource.gps)));
             }
             else {
-                transformTo.gps = (Robotics.AirRobotController.GPS)(null);
+                transformTo.gps = null;
             }
             return transformTo;
         }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using Microsoft.Dss.Core.Attributes;
 using Microsoft.Dss.Core.Transforms;
-using dssp = Microsoft.Dss.Core.DsspHttp;
 namespace Dss.Transforms.TransformRoboCupGUI
 {
 /// <summary>
@@ -11,21 +10,21 @@ namespace Dss.Transforms.TransformRoboCupGUI
 /// </summary> 
 public class  Transforms : TransformBase
 {
-	static Microsoft.Robotics.Services.RoboCupGUI.Proxy.DisconnectCMDRequest _cachedInstance0 = 
+	static Microsoft.Robotics.Services.RoboCupGUI.Proxy.DisconnectCMDRequest _cachedProxyDisconnectCMDRequest = 
 		new Microsoft.Robotics.Services.RoboCupGUI.Proxy.DisconnectCMDRequest();
-	static Microsoft.Robotics.Services.RoboCupGUI.DisconnectCMDRequest _cachedInstance = 
+	static Microsoft.Robotics.Services.RoboCupGUI.DisconnectCMDRequest _cachedDisconnectCMDRequest = 
 		new Microsoft.Robotics.Services.RoboCupGUI.DisconnectCMDRequest();
-	static Microsoft.Robotics.Services.RoboCupGUI.Proxy.GetPosesCMDRequest _cachedInstance2 = 
+	static Microsoft.Robotics.Services.RoboCupGUI.Proxy.GetPosesCMDRequest _cachedProxyGetPosesCMDRequest = 
 		new Microsoft.Robotics.Services.RoboCupGUI.Proxy.GetPosesCMDRequest();
-	static Microsoft.Robotics.Services.RoboCupGUI.GetPosesCMDRequest _cachedInstance1 = 
+	static Microsoft.Robotics.Services.RoboCupGUI.GetPosesCMDRequest _cachedGetPosesCMDRequest = 
 		new Microsoft.Robotics.Services.RoboCupGUI.GetPosesCMDRequest();
-	static Microsoft.Robotics.Services.RoboCupGUI.Proxy.ConnectedMSGRequest _cachedInstance4 = 
+	static Microsoft.Robotics.Services.RoboCupGUI.Proxy.ConnectedMSGRequest _cachedProxyConnectedMSGRequest = 
 		new Microsoft.Robotics.Services.RoboCupGUI.Proxy.ConnectedMSGRequest();
-	static Microsoft.Robotics.Services.RoboCupGUI.ConnectedMSGRequest _cachedInstance3 = 
+	static Microsoft.Robotics.Services.RoboCupGUI.ConnectedMSGRequest _cachedConnectedMSGRequest = 
 		new Microsoft.Robotics.Services.RoboCupGUI.ConnectedMSGRequest();
-	static Microsoft.Robotics.Services.RoboCupGUI.Proxy.InitializedMSGRequest _cachedInstance6 = 
+	static Microsoft.Robotics.Services.RoboCupGUI.Proxy.InitializedMSGRequest _cachedProxyInitializedMSGRequest = 
 		new Microsoft.Robotics.Services.RoboCupGUI.Proxy.InitializedMSGRequest();
-	static Microsoft.Robotics.Services.RoboCupGUI.InitializedMSGRequest _cachedInstance5 = 
+	static Microsoft.Robotics.Services.RoboCupGUI.InitializedMSGRequest _cachedInitializedMSGRequest = 
 		new Microsoft.Robotics.Services.RoboCupGUI.InitializedMSGRequest();
 
 	static Transforms()
@@ -142,7 +141,7 @@ public class  Transforms : TransformBase
 	}   
 
  /// <summary>
-        /// Microsoft_Robotics_Services_RoboCupGUI_Proxy.RoboCupGUIState => Microsoft_Robotics_Services_RoboCupGUI.RoboCupGUIState
+        /// Microsoft.Robotics.Services.RoboCupGUI.Proxy.RoboCupGUIState => Microsoft.Robotics.Services.RoboCupGUI.RoboCupGUIState
         /// </summary>
 	public static object Microsoft_Robotics_Services_RoboCupGUI_Proxy_RoboCupGUIState_TO_Microsoft_Robotics_Services_RoboCupGUI_RoboCupGUIState(object transformFrom)
 	{
@@ -156,7 +155,7 @@ public class  Transforms : TransformBase
 	}
 
  /// <summary>
-        /// Microsoft_Robotics_Services_RoboCupGUI.RoboCupGUIState => Microsoft_Robotics_Services_RoboCupGUI_Proxy.RoboCupGUIState
+        /// Microsoft.Robotics.Services.RoboCupGUI.RoboCupGUIState => Microsoft.Robotics.Services.RoboCupGUI.Proxy.RoboCupGUIState
         /// </summary>
 	public static object Microsoft_Robotics_Services_RoboCupGUI_RoboCupGUIState_TO_Microsoft_Robotics_Services_RoboCupGUI_Proxy_RoboCupGUIState(object transformFrom)
 	{
@@ -170,7 +169,7 @@ public class  Transforms : TransformBase
 	}
 
  /// <summary>
-        /// Microsoft_Robotics_Services_RoboCupGUI_Proxy.ConnectCMDRequest => Microsoft_Robotics_Services_RoboCupGUI.ConnectCMDRequest
+        /// Microsoft.Robotics.Services.RoboCupGUI.Proxy.ConnectCMDRequest => Microsoft.Robotics.Services.RoboCupGUI.ConnectCMDRequest
         /// </summary>
 	public static object Microsoft_Robotics_Services_RoboCupGUI_Proxy_ConnectCMDRequest_TO_Microsoft_Robotics_Services_RoboCupGUI_ConnectCMDRequest(object transformFrom)
 	{
@@ -185,7 +184,7 @@ public class  Transforms : TransformBase
 	}
 
  /// <summary>
-        /// Microsoft_Robotics_Services_RoboCupGUI.ConnectCMDRequest => Microsoft_Robotics_Services_RoboCupGUI_Proxy.ConnectCMDRequest
+        /// Microsoft.Robotics.Services.RoboCupGUI.ConnectCMDRequest => Microsoft.Robotics.Services.RoboCupGUI.Proxy.ConnectCMDRequest
         /// </summary>
 	public static object Microsoft_Robotics_Services_RoboCupGUI_ConnectCMDRequest_TO_Microsoft_Robotics_Services_RoboCupGUI_Proxy_ConnectCMDRequest(object transformFrom)
 	{
@@ -200,39 +199,39 @@ public class  Transforms : TransformBase
 	}
 
  /// <summary>
-        /// Microsoft_Robotics_Services_RoboCupGUI_Proxy.DisconnectCMDRequest => Microsoft_Robotics_Services_RoboCupGUI.DisconnectCMDRequest
+        /// Microsoft.Robotics.Services.RoboCupGUI.Proxy.DisconnectCMDRequest => Microsoft.Robotics.Services.RoboCupGUI.DisconnectCMDRequest
         /// </summary>
 	public static object Microsoft_Robotics_Services_RoboCupGUI_Proxy_DisconnectCMDRequest_TO_Microsoft_Robotics_Services_RoboCupGUI_DisconnectCMDRequest(object transformFrom)
 	{
-		return _cachedInstance;
+		return _cachedDisconnectCMDRequest;
 	}
 
  /// <summary>
-        /// Microsoft_Robotics_Services_RoboCupGUI.DisconnectCMDRequest => Microsoft_Robotics_Services_RoboCupGUI_Proxy.DisconnectCMDRequest
+        /// Microsoft.Robotics.Services.RoboCupGUI.DisconnectCMDRequest => Microsoft.Robotics.Services.RoboCupGUI.Proxy.DisconnectCMDRequest
         /// </summary>
 	public static object Microsoft_Robotics_Services_RoboCupGUI_DisconnectCMDRequest_TO_Microsoft_Robotics_Services_RoboCupGUI_Proxy_DisconnectCMDRequest(object transformFrom)
 	{
-		return _cachedInstance0;
+		return _cachedProxyDisconnectCMDRequest;
 	}
 
  /// <summary>
-        /// Microsoft_Robotics_Services_RoboCupGUI_Proxy.GetPosesCMDRequest => Microsoft_Robotics_Services_RoboCupGUI.GetPosesCMDRequest
+        /// Microsoft.Robotics.Services.RoboCupGUI.Proxy.GetPosesCMDRequest => Microsoft.Robotics.Services.RoboCupGUI.GetPosesCMDRequest
         /// </summary>
 	public static object Microsoft_Robotics_Services_RoboCupGUI_Proxy_GetPosesCMDRequest_TO_Microsoft_Robotics_Services_RoboCupGUI_GetPosesCMDRequest(object transformFrom)
 	{
-		return _cachedInstance1;
+		return _cachedGetPosesCMDRequest;
 	}
 
  /// <summary>
-        /// Microsoft_Robotics_Services_RoboCupGUI.GetPosesCMDRequest => Microsoft_Robotics_Services_RoboCupGUI_Proxy.GetPosesCMDRequest
+        /// Microsoft.Robotics.Services.RoboCupGUI.GetPosesCMDRequest => Microsoft.Robotics.Services.RoboCupGUI.Proxy.GetPosesCMDRequest
         /// </summary>
 	public static object Microsoft_Robotics_Services_RoboCupGUI_GetPosesCMDRequest_TO_Microsoft_Robotics_Services_RoboCupGUI_Proxy_GetPosesCMDRequest(object transformFrom)
 	{
-		return _cachedInstance2;
+		return _cachedProxyGetPosesCMDRequest;
 	}
 
  /// <summary>
-        /// Microsoft_Robotics_Services_RoboCupGUI_Proxy.InitCMDRequest => Microsoft_Robotics_Services_RoboCupGUI.InitCMDRequest
+        /// Microsoft.Robotics.Services.RoboCupGUI.Proxy.InitCMDRequest => Microsoft.Robotics.Services.RoboCupGUI.InitCMDRequest
         /// </summary>
 	public static object Microsoft_Robotics_Services_RoboCupGUI_Proxy_InitCMDRequest_TO_Microsoft_Robotics_Services_RoboCupGUI_InitCMDRequest(object transformFrom)
 	{
@@ -247,7 +246,7 @@ public class  Transforms : TransformBase
 	}
 
  /// <summary>
-        /// Microsoft_Robotics_Services_RoboCupGUI.InitCMDRequest => Microsoft_Robotics_Services_RoboCupGUI_Proxy.InitCMDRequest
+        /// Microsoft.Robotics.Services.RoboCupGUI.InitCMDRequest => Microsoft.Robotics.Services.RoboCupGUI.Proxy.InitCMDRequest
         /// </summary>
 	public static object Microsoft_Robotics_Services_RoboCupGUI_InitCMDRequest_TO_Microsoft_Robotics_Services_RoboCupGUI_Proxy_InitCMDRequest(object transformFrom)
 	{
@@ -262,7 +261,7 @@ public class  Transforms : TransformBase
 	}
 
  /// <summary>
-        /// Microsoft_Robotics_Services_RoboCupGUI_Proxy.WaypointCMDRequest => Microsoft_Robotics_Services_RoboCupGUI.WaypointCMDRequest
+        /// Microsoft.Robotics.Services.RoboCupGUI.Proxy.WaypointCMDRequest => Microsoft.Robotics.Services.RoboCupGUI.WaypointCMDRequest
         /// </summary>
 	public static object Microsoft_Robotics_Services_RoboCupGUI_Proxy_WaypointCMDRequest_TO_Microsoft_Robotics_Services_RoboCupGUI_WaypointCMDRequest(object transformFrom)
 	{
@@ -281,7 +280,7 @@ public class  Transforms : TransformBase
 	}
 
  /// <summary>
-        /// Microsoft_Robotics_Services_RoboCupGUI.WaypointCMDRequest => Microsoft_Robotics_Services_RoboCupGUI_Proxy.WaypointCMDRequest
+        /// Microsoft.Robotics.Services.RoboCupGUI.WaypointCMDRequest => Microsoft.Robotics.Services.RoboCupGUI.Proxy.WaypointCMDRequest
         /// </summary>
 	public static object Microsoft_Robotics_Services_RoboCupGUI_WaypointCMDRequest_TO_Microsoft_Robotics_Services_RoboCupGUI_Proxy_WaypointCMDRequest(object transformFrom)
 	{
@@ -296,23 +295,23 @@ public class  Transforms : TransformBase
 	}
 
  /// <summary>
-        /// Microsoft_Robotics_Services_RoboCupGUI_Proxy.ConnectedMSGRequest => Microsoft_Robotics_Services_RoboCupGUI.ConnectedMSGRequest
+        /// Microsoft.Robotics.Services.RoboCupGUI.Proxy.ConnectedMSGRequest => Microsoft.Robotics.Services.RoboCupGUI.ConnectedMSGRequest
         /// </summary>
 	public static object Microsoft_Robotics_Services_RoboCupGUI_Proxy_ConnectedMSGRequest_TO_Microsoft_Robotics_Services_RoboCupGUI_ConnectedMSGRequest(object transformFrom)
 	{
-		return _cachedInstance3;
+		return _cachedConnectedMSGRequest;
 	}
 
  /// <summary>
-        /// Microsoft_Robotics_Services_RoboCupGUI.ConnectedMSGRequest => Microsoft_Robotics_Services_RoboCupGUI_Proxy.ConnectedMSGRequest
+        /// Microsoft.Robotics.Services.RoboCupGUI.ConnectedMSGRequest => Microsoft.Robotics.Services.RoboCupGUI.Proxy.ConnectedMSGRequest
         /// </summary>
 	public static object Microsoft_Robotics_Services_RoboCupGUI_ConnectedMSGRequest_TO_Microsoft_Robotics_Services_RoboCupGUI_Proxy_ConnectedMSGRequest(object transformFrom)
 	{
-		return _cachedInstance4;
+		return _cachedProxyConnectedMSGRequest;
 	}
 
  /// <summary>
-        /// Microsoft_Robotics_Services_RoboCupGUI_Proxy.StartPosesMSGRequest => Microsoft_Robotics_Services_RoboCupGUI.StartPosesMSGRequest
+        /// Microsoft.Robotics.Services.RoboCupGUI.Proxy.StartPosesMSGRequest => Microsoft.Robotics.Services.RoboCupGUI.StartPosesMSGRequest
         /// </summary>
 	public static object Microsoft_Robotics_Services_RoboCupGUI_Proxy_StartPosesMSGRequest_TO_Microsoft_Robotics_Services_RoboCupGUI_StartPosesMSGRequest(object transformFrom)
 	{
@@ -346,7 +345,7 @@ public class  Transforms : TransformBase
 	}
 
  /// <summary>
-        /// Microsoft_Robotics_Services_RoboCupGUI.StartPosesMSGRequest => Microsoft_Robotics_Services_RoboCupGUI_Proxy.StartPosesMSGRequest
+        /// Microsoft.Robotics.Services.RoboCupGUI.StartPosesMSGRequest => Microsoft.Robotics.Services.RoboCupGUI.Proxy.StartPosesMSGRequest
         /// </summary>
 	public static object Microsoft_Robotics_Services_RoboCupGUI_StartPosesMSGRequest_TO_Microsoft_Robotics_Services_RoboCupGUI_Proxy_StartPosesMSGRequest(object transformFrom)
 	{
@@ -378,7 +377,7 @@ public class  Transforms : TransformBase
 	}
 
  /// <summary>
-        /// Microsoft_Robotics_Services_RoboCupGUI_Proxy.StartPoses => Microsoft_Robotics_Services_RoboCupGUI.StartPoses
+        /// Microsoft.Robotics.Services.RoboCupGUI.Proxy.StartPoses => Microsoft.Robotics.Services.RoboCupGUI.StartPoses
         /// </summary>
 	public static object Microsoft_Robotics_Services_RoboCupGUI_Proxy_StartPoses_TO_Microsoft_Robotics_Services_RoboCupGUI_StartPoses(object transformFrom)
 	{
@@ -396,7 +395,7 @@ public class  Transforms : TransformBase
 	}
 
  /// <summary>
-        /// Microsoft_Robotics_Services_RoboCupGUI.StartPoses => Microsoft_Robotics_Services_RoboCupGUI_Proxy.StartPoses
+        /// Microsoft.Robotics.Services.RoboCupGUI.StartPoses => Microsoft.Robotics.Services.RoboCupGUI.Proxy.StartPoses
         /// </summary>
 	public static object Microsoft_Robotics_Services_RoboCupGUI_StartPoses_TO_Microsoft_Robotics_Services_RoboCupGUI_Proxy_StartPoses(object transformFrom)
 	{
@@ -414,23 +413,23 @@ public class  Transforms : TransformBase
 	}
 
  /// <summary>
-        /// Microsoft_Robotics_Services_RoboCupGUI_Proxy.InitializedMSGRequest => Microsoft_Robotics_Services_RoboCupGUI.InitializedMSGRequest
+        /// Microsoft.Robotics.Services.RoboCupGUI.Proxy.InitializedMSGRequest => Microsoft.Robotics.Services.RoboCupGUI.InitializedMSGRequest
         /// </summary>
 	public static object Microsoft_Robotics_Services_RoboCupGUI_Proxy_InitializedMSGRequest_TO_Microsoft_Robotics_Services_RoboCupGUI_InitializedMSGRequest(object transformFrom)
 	{
-		return _cachedInstance5;
+		return _cachedInitializedMSGRequest;
 	}
 
  /// <summary>
-        /// Microsoft_Robotics_Services_RoboCupGUI.InitializedMSGRequest => Microsoft_Robotics_Services_RoboCupGUI_Proxy.InitializedMSGRequest
+        /// Microsoft.Robotics.Services.RoboCupGUI.InitializedMSGRequest => Microsoft.Robotics.Services.RoboCupGUI.Proxy.InitializedMSGRequest
         /// </summary>
 	public static object Microsoft_Robotics_Services_RoboCupGUI_InitializedMSGRequest_TO_Microsoft_Robotics_Services_RoboCupGUI_Proxy_InitializedMSGRequest(object transformFrom)
 	{
-		return _cachedInstance6;
+		return _cachedProxyInitializedMSGRequest;
 	}
 
  /// <summary>
-        /// Microsoft_Robotics_Services_RoboCupGUI_Proxy.StaMSGRequest => Microsoft_Robotics_Services_RoboCupGUI.StaMSGRequest
+        /// Microsoft.Robotics.Services.RoboCupGUI.Proxy.StaMSGRequest => Microsoft.Robotics.Services.RoboCupGUI.StaMSGRequest
         /// </summary>
 	public static object Microsoft_Robotics_Services_RoboCupGUI_Proxy_StaMSGRequest_TO_Microsoft_Robotics_Services_RoboCupGUI_StaMSGRequest(object transformFrom)
 	{
@@ -449,7 +448,7 @@ public class  Transforms : TransformBase
 	}
 
  /// <summary>
-        /// Microsoft_Robotics_Services_RoboCupGUI.StaMSGRequest => Microsoft_Robotics_Services_RoboCupGUI_Proxy.StaMSGRequest
+        /// Microsoft.Robotics.Services.RoboCupGUI.StaMSGRequest => Microsoft.Robotics.Services.RoboCupGUI.Proxy.StaMSGRequest
         /// </summary>
 	public static object Microsoft_Robotics_Services_RoboCupGUI_StaMSGRequest_TO_Microsoft_Robotics_Services_RoboCupGUI_Proxy_StaMSGRequest(object transformFrom)
 	{
@@ -464,7 +463,7 @@ public class  Transforms : TransformBase
 	}
 
  /// <summary>
-        /// Microsoft_Robotics_Services_RoboCupGUI_Proxy.BotStatus => Microsoft_Robotics_Services_RoboCupGUI.BotStatus
+        /// Microsoft.Robotics.Services.RoboCupGUI.Proxy.BotStatus => Microsoft.Robotics.Services.RoboCupGUI.BotStatus
         /// </summary>
 	public static object Microsoft_Robotics_Services_RoboCupGUI_Proxy_BotStatus_TO_Microsoft_Robotics_Services_RoboCupGUI_BotStatus(object transformFrom)
 	{
@@ -481,7 +480,7 @@ public class  Transforms : TransformBase
 	}
 
  /// <summary>
-        /// Microsoft_Robotics_Services_RoboCupGUI.BotStatus => Microsoft_Robotics_Services_RoboCupGUI_Proxy.BotStatus
+        /// Microsoft.Robotics.Services.RoboCupGUI.BotStatus => Microsoft.Robotics.Services.RoboCupGUI.Proxy.BotStatus
         /// </summary>
 	public static object Microsoft_Robotics_Services_RoboCupGUI_BotStatus_TO_Microsoft_Robotics_Services_RoboCupGUI_Proxy_BotStatus(object transformFrom)
 	{
@@ -498,7 +497,7 @@ public class  Transforms : TransformBase
 	}
 
  /// <summary>
-        /// Microsoft_Robotics_Services_RoboCupGUI_Proxy.GPSMSGRequest => Microsoft_Robotics_Services_RoboCupGUI.GPSMSGRequest
+        /// Microsoft.Robotics.Services.RoboCupGUI.Proxy.GPSMSGRequest => Microsoft.Robotics.Services.RoboCupGUI.GPSMSGRequest
         /// </summary>
 	public static object Microsoft_Robotics_Services_RoboCupGUI_Proxy_GPSMSGRequest_TO_Microsoft_Robotics_Services_RoboCupGUI_GPSMSGRequest(object transformFrom)
 	{
@@ -517,7 +516,7 @@ public class  Transforms : TransformBase
 	}
 
  /// <summary>
-        /// Microsoft_Robotics_Services_RoboCupGUI.GPSMSGRequest => Microsoft_Robotics_Services_RoboCupGUI_Proxy.GPSMSGRequest
+        /// Microsoft.Robotics.Services.RoboCupGUI.GPSMSGRequest => Microsoft.Robotics.Services.RoboCupGUI.Proxy.GPSMSGRequest
         /// </summary>
 	public static object Microsoft_Robotics_Services_RoboCupGUI_GPSMSGRequest_TO_Microsoft_Robotics_Services_RoboCupGUI_Proxy_GPSMSGRequest(object transformFrom)
 	{
@@ -532,7 +531,7 @@ public class  Transforms : TransformBase
 	}
 
  /// <summary>
-        /// Microsoft_Robotics_Services_RoboCupGUI_Proxy.GPS => Microsoft_Robotics_Services_RoboCupGUI.GPS
+        /// Microsoft.Robotics.Services.RoboCupGUI.Proxy.GPS => Microsoft.Robotics.Services.RoboCupGUI.GPS
         /// </summary>
 	public static object Microsoft_Robotics_Services_RoboCupGUI_Proxy_GPS_TO_Microsoft_Robotics_Services_RoboCupGUI_GPS(object transformFrom)
 	{
@@ -553,7 +552,7 @@ public class  Transforms : TransformBase
 	}
 
  /// <summary>
-        /// Microsoft_Robotics_Services_RoboCupGUI.GPS => Microsoft_Robotics_Services_RoboCupGUI_Proxy.GPS
+        /// Microsoft.Robotics.Services.RoboCupGUI.GPS => Microsoft.Robotics.Services.RoboCupGUI.Proxy.GPS
         /// </summary>
 	public static object Microsoft_Robotics_Services_RoboCupGUI_GPS_TO_Microsoft_Robotics_Services_RoboCupGUI_Proxy_GPS(object transformFrom)
 	{
@@ -574,7 +573,7 @@ public class  Transforms : TransformBase
 	}
 
  /// <summary>
-        /// Microsoft_Robotics_Services_RoboCupGUI_Proxy.ImageMSGRequest => Microsoft_Robotics_Services_RoboCupGUI.ImageMSGRequest
+        /// Microsoft.Robotics.Services.RoboCupGUI.Proxy.ImageMSGRequest => Microsoft.Robotics.Services.RoboCupGUI.ImageMSGRequest
         /// </summary>
 	public static object Microsoft_Robotics_Services_RoboCupGUI_Proxy_ImageMSGRequest_TO_Microsoft_Robotics_Services_RoboCupGUI_ImageMSGRequest(object transformFrom)
 	{
@@ -594,7 +593,7 @@ public class  Transforms : TransformBase
 	}
 
  /// <summary>
-        /// Microsoft_Robotics_Services_RoboCupGUI.ImageMSGRequest => Microsoft_Robotics_Services_RoboCupGUI_Proxy.ImageMSGRequest
+        /// Microsoft.Robotics.Services.RoboCupGUI.ImageMSGRequest => Microsoft.Robotics.Services.RoboCupGUI.Proxy.ImageMSGRequest
         /// </summary>
 	public static object Microsoft_Robotics_Services_RoboCupGUI_ImageMSGRequest_TO_Microsoft_Robotics_Services_RoboCupGUI_Proxy_ImageMSGRequest(object transformFrom)
 	{
@@ -611,7 +610,7 @@ public class  Transforms : TransformBase
 	}
 
  /// <summary>
-        /// Microsoft_Robotics_Services_RoboCupGUI_Proxy.GroundTruth => Microsoft_Robotics_Services_RoboCupGUI.GroundTruth
+        /// Microsoft.Robotics.Services.RoboCupGUI.Proxy.GroundTruth => Microsoft.Robotics.Services.RoboCupGUI.GroundTruth
         /// </summary>
 	public static object Microsoft_Robotics_Services_RoboCupGUI_Proxy_GroundTruth_TO_Microsoft_Robotics_Services_RoboCupGUI_GroundTruth(object transformFrom)
 	{
@@ -630,7 +629,7 @@ public class  Transforms : TransformBase
 	}
 
  /// <summary>
-        /// Microsoft_Robotics_Services_RoboCupGUI.GroundTruth => Microsoft_Robotics_Services_RoboCupGUI_Proxy.GroundTruth
+        /// Microsoft.Robotics.Services.RoboCupGUI.GroundTruth => Microsoft.Robotics.Services.RoboCupGUI.Proxy.GroundTruth
         /// </summary>
 	public static object Microsoft_Robotics_Services_RoboCupGUI_GroundTruth_TO_Microsoft_Robotics_Services_RoboCupGUI_Proxy_GroundTruth(object transformFrom)
 	{
@@ -649,7 +648,7 @@ public class  Transforms : TransformBase
 	}
 
  /// <summary>
-        /// Microsoft_Robotics_Services_RoboCupGUI_Proxy.LinkProperty => Microsoft_Robotics_Services_RoboCupGUI.LinkProperty
+        /// Microsoft.Robotics.Services.RoboCupGUI.Proxy.LinkProperty => Microsoft.Robotics.Services.RoboCupGUI.LinkProperty
         /// </summary>
 	public static object Microsoft_Robotics_Services_RoboCupGUI_Proxy_LinkProperty_TO_Microsoft_Robotics_Services_RoboCupGUI_LinkProperty(object transformFrom)
 	{
@@ -670,7 +669,7 @@ public class  Transforms : TransformBase
 	}
 
  /// <summary>
-        /// Microsoft_Robotics_Services_RoboCupGUI.LinkProperty => Microsoft_Robotics_Services_RoboCupGUI_Proxy.LinkProperty
+        /// Microsoft.Robotics.Services.RoboCupGUI.LinkProperty => Microsoft.Robotics.Services.RoboCupGUI.Proxy.LinkProperty
         /// </summary>
 	public static object Microsoft_Robotics_Services_RoboCupGUI_LinkProperty_TO_Microsoft_Robotics_Services_RoboCupGUI_Proxy_LinkProperty(object transformFrom)
 	{
@@ -691,7 +690,7 @@ public class  Transforms : TransformBase
 	}
 
  /// <summary>
-        /// Microsoft_Robotics_Services_RoboCupGUI_Proxy.MisStatus => Microsoft_Robotics_Services_RoboCupGUI.MisStatus
+        /// Microsoft.Robotics.Services.RoboCupGUI.Proxy.MisStatus => Microsoft.Robotics.Services.RoboCupGUI.MisStatus
         /// </summary>
 	public static object Microsoft_Robotics_Services_RoboCupGUI_Proxy_MisStatus_TO_Microsoft_Robotics_Services_RoboCupGUI_MisStatus(object transformFrom)
 	{
@@ -727,7 +726,7 @@ public class  Transforms : TransformBase
 	}
 
  /// <summary>
-        /// Microsoft_Robotics_Services_RoboCupGUI.MisStatus => Microsoft_Robotics_Services_RoboCupGUI_Proxy.MisStatus
+        /// Microsoft.Robotics.Services.RoboCupGUI.MisStatus => Microsoft.Robotics.Services.RoboCupGUI.Proxy.MisStatus
         /// </summary>
 	public static object Microsoft_Robotics_Services_RoboCupGUI_MisStatus_TO_Microsoft_Robotics_Services_RoboCupGUI_Proxy_MisStatus(object transformFrom)
 	{
@@ -761,7 +760,7 @@ public class  Transforms : TransformBase
 	}
 
  /// <summary>
-        /// Microsoft_Robotics_Services_RoboCupGUI_Proxy.VictimLoc => Microsoft_Robotics_Services_RoboCupGUI.VictimLoc
+        /// Microsoft.Robotics.Services.RoboCupGUI.Proxy.VictimLoc => Microsoft.Robotics.Services.RoboCupGUI.VictimLoc
         /// </summary>
 	public static object Microsoft_Robotics_Services_RoboCupGUI_Proxy_VictimLoc_TO_Microsoft_Robotics_Services_RoboCupGUI_VictimLoc(object transformFrom)
 	{
@@ -776,7 +775,7 @@ public class  Transforms : TransformBase
 	}
 
  /// <summary>
-        /// Microsoft_Robotics_Services_RoboCupGUI.VictimLoc => Microsoft_Robotics_Services_RoboCupGUI_Proxy.VictimLoc
+        /// Microsoft.Robotics.Services.RoboCupGUI.VictimLoc => Microsoft.Robotics.Services.RoboCupGUI.Proxy.VictimLoc
         /// </summary>
 	public static object Microsoft_Robotics_Services_RoboCupGUI_VictimLoc_TO_Microsoft_Robotics_Services_RoboCupGUI_Proxy_VictimLoc(object transformFrom)
 	{
@@ -791,7 +790,7 @@ public class  Transforms : TransformBase
 	}
 
  /// <summary>
-        /// Microsoft_Robotics_Services_RoboCupGUI_Proxy.Point => Microsoft_Robotics_Services_RoboCupGUI.Point
+        /// Microsoft.Robotics.Services.RoboCupGUI.Proxy.Point => Microsoft.Robotics.Services.RoboCupGUI.Point
         /// </summary>
 	public static object Microsoft_Robotics_Services_RoboCupGUI_Proxy_Point_TO_Microsoft_Robotics_Services_RoboCupGUI_Point(object transformFrom)
 	{
@@ -804,7 +803,7 @@ public class  Transforms : TransformBase
 	}
 
  /// <summary>
-        /// Microsoft_Robotics_Services_RoboCupGUI.Point => Microsoft_Robotics_Services_RoboCupGUI_Proxy.Point
+        /// Microsoft.Robotics.Services.RoboCupGUI.Point => Microsoft.Robotics.Services.RoboCupGUI.Proxy.Point
         /// </summary>
 	public static object Microsoft_Robotics_Services_RoboCupGUI_Point_TO_Microsoft_Robotics_Services_RoboCupGUI_Proxy_Point(object transformFrom)
 	{
