@@ -9,6 +9,7 @@ using Microsoft.Dss.ServiceModel.Dssp;
 using Microsoft.Dss.ServiceModel.DsspServiceBase;
 using W3C.Soap;
 using System.Xml;
+using System.Globalization;
 using System.Net;
 using Microsoft.Robotics.Services.RoboCupGUI.Proxy;
 using RoboCupGUI = Microsoft.Robotics.Services.RoboCupGUI.Proxy;
@@ -115,7 +116,7 @@ namespace Robotics.AirRobotController
             this.AerialRobotName = ((XmlElement)doc.GetElementsByTagName("AerialRobotName")[0]).InnerText;
             this.GroundRobotName = ((XmlElement)doc.GetElementsByTagName("GroundRobotName")[0]).InnerText;
             this.ComStationName = ((XmlElement)doc.GetElementsByTagName("ComStationName")[0]).InnerText;
-            this.WSSCutOff = Convert.ToSingle(((XmlElement)doc.GetElementsByTagName("WSSCutOff")[0]).InnerText);
+            this.WSSCutOff = Convert.ToSingle(((XmlElement)doc.GetElementsByTagName("WSSCutOff")[0]).InnerText, CultureInfo.InvariantCulture);
         }
         #region Get-Service-method
 

@@ -11,6 +11,7 @@ using System.Net.Sockets;
 using System.IO;
 using System.Drawing.Imaging;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Text;
 namespace Robotics.AirRobotController
 {   
@@ -764,7 +765,7 @@ namespace Robotics.AirRobotController
                 return -1;
             if (Substring.CompareTo("INF") == 0)
                 return -2;
-            return Convert.ToSingle(Substring);
+            return Convert.ToSingle(Substring, CultureInfo.InvariantCulture);
         }
         /// <summary>
         /// CODE WSS-DNS-REPLY
@@ -938,7 +939,7 @@ namespace Robotics.AirRobotController
                 tempLink.ID = Convert.ToInt32(temp);
                 MIS = DeleteTag(MIS, temp);
                 temp = GetParameter(MIS, " ");
-                tempLink.DesiredVal = Convert.ToSingle(temp);
+                tempLink.DesiredVal = Convert.ToSingle(temp, CultureInfo.InvariantCulture);
                 MIS = DeleteTag(MIS, temp);
                 temp = GetParameter(MIS, " ");
                 tempLink.DesiredOrder = Convert.ToInt32(temp);

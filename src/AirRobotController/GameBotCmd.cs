@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Robotics.AirRobotController
 {
@@ -52,7 +53,7 @@ namespace Robotics.AirRobotController
             toReturn = "MISPKG {Name " + Name + "}";
             for (int i = 0; i < Link.Count; i++)
             {
-                toReturn = toReturn + " {Link " + Link[i].ID + "} {Value " + Link[i].DesiredVal + "} {Order " + Link[i].DesiredOrder + "}";
+                toReturn = toReturn + " {Link " + Link[i].ID + "} {Value " + Link[i].DesiredVal.ToString(CultureInfo.InvariantCulture) + "} {Order " + Link[i].DesiredOrder + "}";
             }
             return toReturn;
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Globalization;
 
 namespace Robotics.AirRobotController
 {
@@ -88,7 +89,7 @@ namespace Robotics.AirRobotController
             }
             else if (SEN.IndexOf(" {Type GPS}") == 0)
             {
-                ParseGPS(DeleteTag(SEN, " {Type GPS}"), Convert.ToSingle(time));
+                ParseGPS(DeleteTag(SEN, " {Type GPS}"), Convert.ToSingle(time, CultureInfo.InvariantCulture));
             }
         }
 
@@ -99,7 +100,7 @@ namespace Robotics.AirRobotController
             string toWrite = "GPS ";
 
             GPSMsg.Body.gps.TimeStamp = TimeStamp;
-            toWrite += GPSMsg.Body.gps.TimeStamp + " ";
+            toWrite += GPSMsg.Body.gps.TimeStamp.ToString(CultureInfo.InvariantCulture) + " ";
 
             GPS = DeleteTag(GPS, "{Name");
             GPSMsg.Body.gps.Name = GetParameter(GPS, "}");
@@ -120,13 +121,13 @@ namespace Robotics.AirRobotController
                     if (i == 0)
                         GPSMsg.Body.gps.LatitudeDegrees = Convert.ToInt32(temp);
                     else if (i == 1)
-                        GPSMsg.Body.gps.LatitudeMinutes = Convert.ToSingle(temp);
+                        GPSMsg.Body.gps.LatitudeMinutes = Convert.ToSingle(temp, CultureInfo.InvariantCulture);
                     else
                         GPSMsg.Body.gps.LatitudeCardinal = Convert.ToChar(temp);
 
                     GPS = DeleteTag(GPS, temp);
                 }
-                toWrite = toWrite + GPSMsg.Body.gps.LatitudeDegrees + " " + GPSMsg.Body.gps.LatitudeMinutes + " " + GPSMsg.Body.gps.LatitudeCardinal + " ";
+                toWrite = toWrite + GPSMsg.Body.gps.LatitudeDegrees + " " + GPSMsg.Body.gps.LatitudeMinutes.ToString(CultureInfo.InvariantCulture) + " " + GPSMsg.Body.gps.LatitudeCardinal + " ";
 
                 GPS = DeleteTag(GPS, " {Longitude");
                 for (int i = 0; i < 3; i++)
@@ -139,13 +140,13 @@ namespace Robotics.AirRobotController
                     if (i == 0)
                         GPSMsg.Body.gps.LongitudeDegrees = Convert.ToInt32(temp);
                     else if (i == 1)
-                        GPSMsg.Body.gps.LongitudeMinutes = Convert.ToSingle(temp);
+                        GPSMsg.Body.gps.LongitudeMinutes = Convert.ToSingle(temp, CultureInfo.InvariantCulture);
                     else
                         GPSMsg.Body.gps.LongitudeCardinal = Convert.ToChar(temp);
 
                     GPS = DeleteTag(GPS, temp);
                 }
-                toWrite = toWrite + GPSMsg.Body.gps.LongitudeDegrees + " " + GPSMsg.Body.gps.LongitudeMinutes + " " + GPSMsg.Body.gps.LongitudeCardinal + " ";
+                toWrite = toWrite + GPSMsg.Body.gps.LongitudeDegrees + " " + GPSMsg.Body.gps.LongitudeMinutes.ToString(CultureInfo.InvariantCulture) + " " + GPSMsg.Body.gps.LongitudeCardinal + " ";
 
                 GPS = DeleteTag(GPS, " {Fix");
                 temp = GetParameter(GPS, "}");
@@ -219,16 +220,16 @@ namespace Robotics.AirRobotController
                     tempLink.Type = GetParameter(CONF, "}");
                     CONF = DeleteTag(CONF, tempLink.Type + "} {MaxSpeed");
                     temp = GetParameter(CONF, "}");
-                    tempLink.MaxSpeed = Convert.ToSingle(temp);
+                    tempLink.MaxSpeed = Convert.ToSingle(temp, CultureInfo.InvariantCulture);
                     CONF = DeleteTag(CONF, temp + "} {MaxTorque");
                     temp = GetParameter(CONF, "}");
-                    tempLink.MaxTorque = Convert.ToSingle(temp);
+                    tempLink.MaxTorque = Convert.ToSingle(temp, CultureInfo.InvariantCulture);
                     CONF = DeleteTag(CONF, temp + "} {MinRange");
                     temp = GetParameter(CONF, "}");
-                    tempLink.MinRange = Convert.ToSingle(temp);
+                    tempLink.MinRange = Convert.ToSingle(temp, CultureInfo.InvariantCulture);
                     CONF = DeleteTag(CONF, temp + "} {MaxRange");
                     temp = GetParameter(CONF, "}");
-                    tempLink.MaxRange = Convert.ToSingle(temp);
+                    tempLink.MaxRange = Convert.ToSingle(temp, CultureInfo.InvariantCulture);
                     CONF = DeleteTag(CONF, temp);
 
                     toAdd.Link.Add(tempLink);
@@ -244,7 +245,7 @@ namespace Robotics.AirRobotController
         {
             MISSTA = DeleteTag(MISSTA, "{Time");
             string temp = GetParameter(MISSTA, "}");
-            float time = Convert.ToSingle(temp);
+            float time = Convert.ToSingle(temp, CultureInfo.InvariantCulture);
             MISSTA = DeleteTag(MISSTA, temp);
 
             MISSTA = DeleteTag(MISSTA, " {Name");
@@ -269,11 +270,11 @@ namespace Robotics.AirRobotController
                 }
                 MISSTA = DeleteTag(MISSTA, " {Value");
                 temp = GetParameter(MISSTA, "}");
-                MisPkgMsg.Body.misPkg[index].Link[linkIndex].CurrVal = Convert.ToSingle(temp);
+                MisPkgMsg.Body.misPkg[index].Link[linkIndex].CurrVal = Convert.ToSingle(temp, CultureInfo.InvariantCulture);
                 MISSTA = DeleteTag(MISSTA, temp);
                 MISSTA = DeleteTag(MISSTA, " {Torque");
                 temp = GetParameter(MISSTA, "}");
-                MisPkgMsg.Body.misPkg[index].Link[linkIndex].CurrTorque = Convert.ToSingle(temp);
+                MisPkgMsg.Body.misPkg[index].Link[linkIndex].CurrTorque = Convert.ToSingle(temp, CultureInfo.InvariantCulture);
                 MISSTA = DeleteTag(MISSTA, temp);
             }
 
@@ -354,25 +355,25 @@ namespace Robotics.AirRobotController
                 Poses = DeleteTag(Poses, toAdd.Name);
 
                 temp = GetParameter(Poses, ",");
-                toAdd.xPos = Convert.ToSingle(temp);
+                toAdd.xPos = Convert.ToSingle(temp, CultureInfo.InvariantCulture);
 
                 Poses = DeleteTag(Poses, temp);
 
                 temp = GetParameter(Poses, ",");
-                toAdd.yPos = Convert.ToSingle(temp);
+                toAdd.yPos = Convert.ToSingle(temp, CultureInfo.InvariantCulture);
                 Poses = DeleteTag(Poses, temp);
 
                 temp = GetParameter(Poses, " ");
-                toAdd.zPos = Convert.ToSingle(temp);
+                toAdd.zPos = Convert.ToSingle(temp, CultureInfo.InvariantCulture);
                 Poses = DeleteTag(Poses, temp);
 
                 temp = GetParameter(Poses, ",");
-                toAdd.xRot = Convert.ToSingle(temp);
+                toAdd.xRot = Convert.ToSingle(temp, CultureInfo.InvariantCulture);
 
                 Poses = DeleteTag(Poses, temp);
 
                 temp = GetParameter(Poses, ",");
-                toAdd.yRot = Convert.ToSingle(temp);
+                toAdd.yRot = Convert.ToSingle(temp, CultureInfo.InvariantCulture);
                 Poses = DeleteTag(Poses, temp);
 
                 if (i != count - 1)
@@ -380,7 +381,7 @@ namespace Robotics.AirRobotController
                 else
                     temp = GetParameter(Poses, "}");
 
-                toAdd.zRot = Convert.ToSingle(temp);
+                toAdd.zRot = Convert.ToSingle(temp, CultureInfo.InvariantCulture);
                 Poses = DeleteTag(Poses, temp);
 
                 StartPosesMsg.Body.startPoses.Add(toAdd);

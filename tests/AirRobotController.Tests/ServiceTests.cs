@@ -2,6 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -100,6 +101,7 @@ namespace AirRobotController.Tests
     /// <summary>
     /// One service, started as the start example starts it, on a copy of the shipped settings whose ports are
     /// the test's loopback listeners: USARSim's game-bot port, its image server, WSS and the ComStation.
+    /// Its threads run in a culture that writes decimals with a comma, while the messages use a dot.
     /// </summary>
     public class ServiceFixture : IDisposable
     {
@@ -112,6 +114,7 @@ namespace AirRobotController.Tests
 
         public ServiceFixture()
         {
+            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.GetCultureInfo("de-DE");
             TcpListener free = Listen();
             AirRobotPort = PortOf(free);
             free.Stop();
@@ -161,6 +164,7 @@ namespace AirRobotController.Tests
         {
             foreach (TcpListener listener in new[] { GameBot, ImgSvr, Wss, ComStation })
                 listener.Stop();
+            CultureInfo.DefaultThreadCurrentCulture = null;
         }
     }
 
