@@ -263,6 +263,7 @@ namespace Robotics.AirRobotController
                     if (!succeeded)
                     {
                         Console.WriteLine("AIRROBOT CONTROLLER: WSS Init Command DID NOT work");
+                        return;
                     }
                     if (wssGUIPort <= 0)
                     {

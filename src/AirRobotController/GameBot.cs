@@ -143,14 +143,8 @@ namespace Robotics.AirRobotController
 			ASCIIEncoding encoding = new ASCIIEncoding();
 			byte[] msg = encoding.GetBytes(cmd + '\r' + '\n');
 
-			try
-			{
-				gameBotClient.GetStream().Write(msg, 0, msg.Length);
-				gameBotClient.GetStream().Flush();
-			}
-			catch(Exception)
-			{
-			}
+			gameBotClient.GetStream().Write(msg, 0, msg.Length);
+			gameBotClient.GetStream().Flush();
 		}
 		public void SendOKImgSvr()
 		{

@@ -247,6 +247,8 @@ namespace AirRobotController.Tests
         public void Job05_InitAirRobotJoinsWssAndSendsTheFirstImage()
         {
             Peer wss = InitAirRobot();
+            wss.WriteLine("INITREPLY {Status Failed}");
+            wss = InitAirRobot();
             wss.WriteLine("INITREPLY {Status OK}");
             Assert.Equal("DNS {Robot ComStation}", wss.ReadLine());
             wss.WriteLine("DNSREPLY {Port -1}");
@@ -356,6 +358,7 @@ namespace AirRobotController.Tests
             F.Next<Controller.DISCONNECTED_MSG>();
             Assert.Equal(-1, F.USARSim.Stream.ReadByte());
             Assert.Equal(-1, F.Images.Stream.ReadByte());
+            F.Host.Command("init ComStation ComStation 0,0,1.8 0,0,0");
             Connect();
             F.Host.Command("poses");
             Assert.Equal("GETSTARTPOSES", F.USARSim.ReadLine());
