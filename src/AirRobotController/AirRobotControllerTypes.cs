@@ -832,7 +832,11 @@ namespace Robotics.AirRobotController
                     _mainPort.Post(new IMG_SVR_OK_CMD());
                 }
             }
-            catch (Exception ex) { }
+            catch (Exception ex)
+            {
+                Console.WriteLine("Caught an Exception: " + ex.ToString());
+                Console.WriteLine("Error String: " + toParse);
+            }
         }
         /// <summary>
         /// CONNECT

@@ -157,8 +157,9 @@ namespace Robotics.AirRobotController
 				imgSvrStream.Flush();
 				ReadImgSvrImage();
 			}
-			catch(Exception)
+			catch(Exception ex)
 			{
+				System.Console.WriteLine("Caught Exception in SendOKImgSvr: " + ex.ToString());
 			}
 		}
 	}

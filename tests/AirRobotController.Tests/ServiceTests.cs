@@ -185,6 +185,25 @@ namespace AirRobotController.Tests
             return answer;
         }
 
+        /// <summary>
+        /// Does what the action does and waits until the service writes the text to the console.
+        /// </summary>
+        static void Reports(string text, Action action)
+        {
+            TextWriter console = Console.Out;
+            StringWriter written = new StringWriter();
+            Console.SetOut(written);
+            try
+            {
+                action();
+                Assert.True(SpinWait.SpinUntil(() => { lock (Console.Out) return written.ToString().Contains(text); }, 10000), "nothing says " + text);
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+        }
+
         [Fact]
         public void Job01_StartSubscribesToItsPartnerAndAnswersGet()
         {
@@ -319,7 +338,7 @@ namespace AirRobotController.Tests
             F.USARSim.WriteLine("STA {Type AerialVehicle} {Time 8} {LightToggle False} {LightIntensity 0} {Battery 898} {View -1}");
             Assert.Equal("STA Aerial 8 False 0 898 -1 ", F.ComStationLink.ReadLine());
             F.ToAirRobot.WriteLine("FOO ");
-            F.ToAirRobot.WriteLine("ADR x ");
+            Reports("Error String: ADR x", () => F.ToAirRobot.WriteLine("ADR x "));
             F.ToAirRobot.WriteLine("GET MisPkg ");
             Assert.Equal("GETCONF {Type MisPkg}", F.USARSim.ReadLine());
             F.Host.Command("init P3AT P3AT1 1,1,1.8 0,0,0");
@@ -358,6 +377,7 @@ namespace AirRobotController.Tests
             F.Next<Controller.DISCONNECTED_MSG>();
             Assert.Equal(-1, F.USARSim.Stream.ReadByte());
             Assert.Equal(-1, F.Images.Stream.ReadByte());
+            Reports("Caught Exception in SendOKImgSvr", () => F.ToAirRobot.WriteLine("IOK"));
             F.Host.Command("init ComStation ComStation 0,0,1.8 0,0,0");
             Connect();
             F.Host.Command("poses");
