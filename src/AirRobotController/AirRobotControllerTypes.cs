@@ -611,8 +611,8 @@ namespace Robotics.AirRobotController
             }else if(Type.CompareTo("AirRobotListen") ==0)
             {
                 wssAirRobotListenThread.Abort();
-                wssAirRobotListenerStream.Close();
-                wssAirRobotListenerClient.Close();
+                wssAirRobotListenerStream?.Close();
+                wssAirRobotListenerClient?.Close();
                 wssAirRobotListener.Stop();                
                 wssAirRobotListener = null;
             }

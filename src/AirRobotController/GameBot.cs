@@ -56,8 +56,8 @@ namespace Robotics.AirRobotController
 			gameBotStream.Close();
 			gameBotClient.Close();
 			
-			imgSvrStream.Close();
-			imgSvrClient.Close();
+			imgSvrStream?.Close();
+			imgSvrClient?.Close();
 		}
 
 		private void HandleGameBotComm(object client)

@@ -228,6 +228,9 @@ namespace AirRobotController.Tests
         public void Job02_ConnectReachesTheGameBotPort()
         {
             Connect();
+            F.Host.Command("disconnect");
+            F.Next<Controller.DISCONNECTED_MSG>();
+            Connect();
         }
 
         [Fact]
