@@ -1,6 +1,7 @@
 // The start of the AirRobotController: does the DSS host's part (creates the service through the constructor,
 // subscribes to it, turns what it sends into the proxy types) and plays the RoboCupGUI window, its "Clock" partner.
 using System;
+using System.Linq;
 using System.Threading;
 using Microsoft.Ccr.Core;
 using Microsoft.Dss.Core;
@@ -73,7 +74,7 @@ namespace AirRobotHost
         public bool Command(string line)
         {
             string[] words = line.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
-            if (words.Length == 5 && words[0] == "connect")
+            if (words.Length == 5 && words[0] == "connect" && words.Skip(2).All(word => int.TryParse(word, out _)))
             {
                 Gui.ConnectCMDRequest connect = new Gui.ConnectCMDRequest();
                 connect.IP = words[1];

@@ -227,6 +227,7 @@ namespace AirRobotController.Tests
         [Fact]
         public void Job02_ConnectReachesTheGameBotPort()
         {
+            Assert.False(F.Host.Command("connect 127.0.0.1 x 1 2"));
             Connect();
             F.Host.Command("disconnect");
             F.Next<Controller.DISCONNECTED_MSG>();
