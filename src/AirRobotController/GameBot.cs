@@ -26,7 +26,7 @@ namespace Robotics.AirRobotController
 		{
 			wss = Wss;
 			this._mainPort = MainPort;
-			Parser  = new GameBotParser(MainPort, Wss);
+			Parser  = new GameBotParser(MainPort, Wss, writeLock);
             Cmd     = new GameBotCmd();
 		}
 		

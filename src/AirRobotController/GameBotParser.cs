@@ -19,10 +19,12 @@ namespace Robotics.AirRobotController
         bool gotMisPkgCONF;
 
         WSS wss;
+        object writeLock;
 
-        public GameBotParser(AirRobotControllerOperations MainPort, WSS Wss)
+        public GameBotParser(AirRobotControllerOperations MainPort, WSS Wss, object WriteLock)
         {
             wss = Wss;
+            writeLock = WriteLock;
 
             _mainPort = MainPort;
             startPoses = new ArrayList();
@@ -185,7 +187,8 @@ namespace Robotics.AirRobotController
                 GPS = DeleteTag(GPS, temp);
                 toWrite += GPSMsg.Body.gps.Satellites + " ";
             }
-            wss.WriteLine("GUI", toWrite);
+            lock (writeLock)
+                wss.WriteLine("GUI", toWrite);
         }
 
         void ParseCONF(string CONF)
@@ -326,7 +329,8 @@ namespace Robotics.AirRobotController
                 temp = GetParameter(STA, "}");
                 toWrite = toWrite + temp + " ";
 
-                wss.WriteLine("GUI", toWrite);
+                lock (writeLock)
+                    wss.WriteLine("GUI", toWrite);
             }
             else
                 return;

@@ -93,7 +93,7 @@ namespace AirRobotController.Tests
         /// </summary>
         public void WriteFrame(byte[] image)
         {
-            Write(new byte[] { 1, 0, 0, (byte)(image.Length >> 8), (byte)image.Length });
+            Write(new byte[] { 1, (byte)(image.Length >> 24), (byte)(image.Length >> 16), (byte)(image.Length >> 8), (byte)image.Length });
             Write(image);
         }
     }
@@ -204,6 +204,24 @@ namespace AirRobotController.Tests
             }
         }
 
+        /// <summary>
+        /// Asks for the next image with IOK and sends one too big for the sockets' buffers, so that the service
+        /// writes it to the ComStation while USARSim's line comes in; the image, then the line relayed, reach it whole.
+        /// </summary>
+        void RelayedWholeAfterAnImage(string line, string relayed)
+        {
+            F.ToAirRobot.WriteLine("IOK");
+            Assert.Equal("OK", Encoding.ASCII.GetString(F.Images.Read(2)));
+            byte[] image = new byte[1 << 24];
+            F.Images.WriteFrame(image);
+            Thread.Sleep(500);
+            F.USARSim.WriteLine(line);
+            Thread.Sleep(500);
+            Assert.Equal("IMG " + image.Length + " .", F.ComStationLink.ReadLine());
+            Assert.Equal(Encoding.ASCII.GetString(image), Encoding.ASCII.GetString(F.ComStationLink.Read(image.Length)));
+            Assert.Equal(relayed, F.ComStationLink.ReadLine());
+        }
+
         [Fact]
         public void Job01_StartSubscribesToItsPartnerAndAnswersGet()
         {
@@ -295,8 +313,8 @@ namespace AirRobotController.Tests
         public void Job06_AerialStatusAloneIsRelayed()
         {
             F.USARSim.WriteLine("STA {Type GroundVehicle} {Time 5} {LightToggle False} {LightIntensity 0} {Battery 900} {View -1}");
-            F.USARSim.WriteLine("STA {Type AerialVehicle} {Time 5.5} {LightToggle True} {LightIntensity 20} {Battery 899} {View -1}");
-            Assert.Equal("STA Aerial 5.5 True 20 899 -1 ", F.ComStationLink.ReadLine());
+            RelayedWholeAfterAnImage("STA {Type AerialVehicle} {Time 5.5} {LightToggle True} {LightIntensity 20} {Battery 899} {View -1}",
+                "STA Aerial 5.5 True 20 899 -1 ");
         }
 
         [Fact]
@@ -304,8 +322,8 @@ namespace AirRobotController.Tests
         {
             F.USARSim.WriteLine("SEN {Time 6} {Type GPS} {Name GPS} {Fix 0} {Satellites 2}");
             Assert.Equal("GPS 6 GPS 99 99 X 199 99 X 0 2 ", F.ComStationLink.ReadLine());
-            F.USARSim.WriteLine("SEN {Time 7.5} {Type GPS} {Name GPS} {Latitude 39,56.4011,N} {Longitude 116,20.3283,E} {Fix 1} {Satellites 8}");
-            Assert.Equal("GPS 7.5 GPS 39 56.4011 N 116 20.3283 E 1 8 ", F.ComStationLink.ReadLine());
+            RelayedWholeAfterAnImage("SEN {Time 7.5} {Type GPS} {Name GPS} {Latitude 39,56.4011,N} {Longitude 116,20.3283,E} {Fix 1} {Satellites 8}",
+                "GPS 7.5 GPS 39 56.4011 N 116 20.3283 E 1 8 ");
         }
 
         [Fact]
@@ -321,11 +339,6 @@ namespace AirRobotController.Tests
             Assert.Equal("GETCONF {Type MisPkg}", F.USARSim.ReadLine());
             F.ToAirRobot.WriteLine("CAC AirRobot1 Camera 127.0.0.1 ");
             Assert.Equal("SET {Type Camera} {Robot AirRobot1} {Name Camera} {Client 127.0.0.1}", F.USARSim.ReadLine());
-            F.ToAirRobot.WriteLine("IOK");
-            Assert.Equal("OK", Encoding.ASCII.GetString(F.Images.Read(2)));
-            F.Images.WriteFrame(new byte[] { 4, 2 });
-            Assert.Equal("IMG 2 .", F.ComStationLink.ReadLine());
-            Assert.Equal(new byte[] { 4, 2 }, F.ComStationLink.Read(2));
             F.ToAirRobot.WriteLine("IOK");
             Assert.Equal("OK", Encoding.ASCII.GetString(F.Images.Read(2)));
             F.Images.Write(new byte[] { 1, 0, 0, 0, 5, 4 });
